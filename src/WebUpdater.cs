@@ -1,0 +1,177 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.Net;
+using System.IO;
+
+namespace valbeNex {
+  class WebUpdater {
+    private string url;
+    private string thisVersion;
+    private bool priraroVersion = false;
+    private bool managerVersion = false;
+    private string downloadsFolder = "downloads";
+    private string fileSufix = "";
+    private string errorStr = "";
+
+    public WebUpdater() {
+      url = "";
+    }
+
+    public WebUpdater(string _url) {
+      url = _url;
+    }
+
+    public bool PriraroVersion { get { return priraroVersion; } set { priraroVersion = value; } }
+    public bool ManagerVersion { get { return managerVersion; } set { managerVersion = value; } }
+
+    public string Url { get { return url; } set { url = value; } }
+
+    public string ThisVersion { get { return thisVersion; } set { thisVersion = value; } }
+
+    public bool NeedCheckUpdate() {
+      if (priraroVersion) return true;
+      if (managerVersion) return true;
+      return false;
+    }
+
+    public string BackgroundUpdate(string filename) {
+      bool updateAvailable = false;
+      string retStr = "";
+      errorStr = "";
+      string vFile = DownloadFile(url + filename);
+      if (vFile == "" && errorStr != "") return errorStr;
+
+      if (priraroVersion) {
+        if (PriraroNewVersionChecker(GetPriraroVersion(),GetOptionValue("priraro",vFile)))
+          updateAvailable = true;
+      }
+      if (managerVersion) {
+        float thisVer = float.Parse(thisVersion);
+        vFile = GetOptionValue("manager", vFile).Trim();
+        if (vFile == "") vFile = "0";
+        float netVer = float.Parse(vFile);
+        if (netVer  > thisVer)
+          updateAvailable = true;
+      }
+      if (updateAvailable) {
+        retStr = "Updates found!";
+      }
+      return retStr;
+    }
+
+    public string GetPriraroVersion() {
+      return getFileContent("temp\\priraro.ver").Trim();
+    }
+
+    public bool PriraroNewVersionChecker(string now, string net) {
+      float[] thisPriraro = PriraroTransform(now);
+      float[] netPriraro = PriraroTransform(net);
+
+      if (thisPriraro[0] == 0 && thisPriraro[1] == 0) return false;
+      if (netPriraro[0] == 0 && netPriraro[1] == 0) return false;
+
+      if (netPriraro[0] > thisPriraro[0]) return true;
+      if (netPriraro[0] == thisPriraro[0] && netPriraro[1] > thisPriraro[1]) return true;
+
+      return false;
+    }
+
+    private string GetOptionValue(string option, string content) {
+      string result = "";
+      string[] lines;
+      string line, thisLine;
+      lines = content.Trim().Split('\n');
+      foreach (string _line in lines) {
+        line = _line;
+        thisLine = line.Trim();
+        if (thisLine.StartsWith(option+"=") && thisLine.Length > option.Length+1) {
+          result = thisLine.Substring(option.Length+1);
+          break;
+        }
+      }
+      return result;
+    }
+
+    private float[] PriraroTransform(string name) {
+      char[] strChar = name.ToCharArray();
+      for(int i=0; i<strChar.Length; i++) if((strChar[i]<'0' || strChar[i]>'9') && strChar[i]!='.' && strChar[i]!=' ') strChar[i]=' ';
+      name = new string(strChar); name = name.Trim();
+      for (; name.IndexOf("  ") >= 0; name = name.Replace("  ", " ")) { }
+      if (name != "") {
+        string[] strNum = name.Split(' ');
+        float[] fNum = new float[2];
+        fNum[0] = strNum.Length > 0 ? float.Parse(strNum[0]) : 0;
+        fNum[1] = strNum.Length > 1 ? float.Parse(strNum[1]) : 0;
+        return fNum;
+      } else {
+        float[] fNum = new float[2];
+        return fNum;
+      }
+    }
+
+    private string getFileContent(string filename) {
+      string result = "";
+      if (File.Exists(filename)) {
+        TextReader tr = new StreamReader(filename);
+        result = tr.ReadToEnd();
+        tr.Close();
+      }
+      return result;
+    }
+
+    public string DownloadFile(string fileurl) {
+      ProgressBar progressBar1 = new ProgressBar();
+      Label lblInfo = new Label();
+      return DownloadFile(fileurl, "", ref progressBar1, ref lblInfo);
+    }
+
+    public string DownloadFile(string fileurl, string localFile, ref ProgressBar pb, ref Label fileInfo) {
+      string dfstr = "";
+      try {
+        WebRequest req = WebRequest.Create(fileurl + fileSufix);
+        req.Timeout = 10000;
+        WebResponse response = req.GetResponse();
+        Stream stream = response.GetResponseStream();
+
+        int total = 0;
+        Byte[] buffer = new Byte[1024];
+        if (pb != null) {
+          pb.Value = 0;
+          pb.Maximum = (int)response.ContentLength;
+        }
+        if (fileInfo != null) {
+          fileInfo.Text = localFile + " (" + (int)response.ContentLength / 1024 + " KB)";
+          Application.DoEvents();
+        }
+        FileStream fs = null;
+        if (downloadsFolder != "" && localFile.Trim() != "") {
+          if (!Directory.Exists(downloadsFolder)) Directory.CreateDirectory(downloadsFolder);
+          fs = new FileStream(downloadsFolder + "\\" + localFile, System.IO.FileMode.Create);
+        } int bytes;
+
+        while ((bytes = stream.Read(buffer, 0, buffer.Length)) != 0) {
+          if (localFile == "") {
+            dfstr += System.Text.Encoding.UTF8.GetString(buffer, 0, bytes);
+
+          } else if (downloadsFolder != "" && localFile.Trim() != "") {
+            fs.Write(buffer, 0, bytes);
+            if (pb != null) {
+              total += bytes;
+              pb.Value = total;
+            }
+          }
+        }
+        stream.Close();
+
+        if (localFile.Trim() != "") {
+          fs.Close();
+        }
+        
+      } catch (Exception) {
+        if(localFile!="") errorStr = "File download error!";
+      }
+      return dfstr;
+    }
+  }
+}

@@ -8,7 +8,7 @@ namespace valbeNex {
 
     public HistoryForm() {
       InitializeComponent();
-      DocumentSafe history = new DocumentSafe("settings\\history.mm");
+      DocumentSafe history = new DocumentSafe("settings/history.mm");
       string content = history.DecodeToString();
       rtfHistory.Rtf = content;
     }

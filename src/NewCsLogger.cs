@@ -268,7 +268,7 @@ namespace valbeNex
 		/// Removes every part between start and stop, both markers included.
 		/// </summary>
 		
-		private string removeBetween(string str, string start, string stop)
+		internal static string removeBetween(string str, string start, string stop)
 		{
 			while(str.IndexOf(start) >= 0 && str.IndexOf(stop) > str.IndexOf(start))
 			{

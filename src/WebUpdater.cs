@@ -61,7 +61,7 @@ namespace valbeNex {
     }
 
     public string GetPriraroVersion() {
-      return getFileContent("temp\\priraro.ver").Trim();
+      return getFileContent("temp/priraro.ver").Trim();
     }
 
     public bool PriraroNewVersionChecker(string now, string net) {

@@ -190,20 +190,20 @@ namespace valbeNex
         {
             config.Clear();
             config.Add("appTitle", "PRIRARO Manager v" + version);
-            config.Add("profilesFile", @"settings\profiles.txt");
-            config.Add("ini", @"settings\settings.ini");
-            config.Add("ident.info", @"settings\ident.info");
-            config.Add("channelinfo", @"settings\CCcam.channelinfo");
-            config.Add("weblinks", @"settings\web.txt");
+            config.Add("profilesFile", @"settings/profiles.txt");
+            config.Add("ini", @"settings/settings.ini");
+            config.Add("ident.info", @"settings/ident.info");
+            config.Add("channelinfo", @"settings/CCcam.channelinfo");
+            config.Add("weblinks", @"settings/web.txt");
             config.Add("profileName", "");
-            config.Add("adddatahelp", @"settings\add.data.example");
-            config.Add("alerts", @"settings\alerts.txt");
-            config.Add("remote", @"settings\remote.txt");
-            config.Add("ftpclient_temp", @"temp\file_edit_view.tmp");
+            config.Add("adddatahelp", @"settings/add.data.example");
+            config.Add("alerts", @"settings/alerts.txt");
+            config.Add("remote", @"settings/remote.txt");
+            config.Add("ftpclient_temp", @"temp/file_edit_view.tmp");
 
-            config.Add("statistics_history", @"statistics\history.txt");
-            config.Add("statistics_peers", @"statistics\peers.txt");
-            config.Add("statistics_online", @"statistics\online.txt");
+            config.Add("statistics_history", @"statistics/history.txt");
+            config.Add("statistics_peers", @"statistics/peers.txt");
+            config.Add("statistics_online", @"statistics/online.txt");
 
             config.Add("fav_little_on", @"images/fav_little_on.gif");
             config.Add("fav_little_off", @"images/fav_little_off.gif");
@@ -373,7 +373,7 @@ namespace valbeNex
             {
                 // The file goes into the relative temp folder. If that folder is missing,
                 // StreamWriter throws.
-                TextWriter tw = new StreamWriter(@"temp\" + filename);
+                TextWriter tw = new StreamWriter(@"temp/" + filename);
                 tw.Write(text);
                 tw.Close();
             }
@@ -402,7 +402,7 @@ namespace valbeNex
         /// showError is never read, so a missing file always shows a message box. In every case a
         /// missing file returns "".
         /// </summary>
-        private string getFileContent(string filename, bool showError)
+        public string getFileContent(string filename, bool showError)
         {
             string text = "";
             if (!File.Exists(filename))
@@ -548,8 +548,8 @@ namespace valbeNex
         }
         private string RemoveParants(string name)
         {
-            name = removeBetween(name, "[", "]");
-            name = removeBetween(name, "(", ")");
+            name = NewCsLogger.removeBetween(name, "[", "]");
+            name = NewCsLogger.removeBetween(name, "(", ")");
             name = name.Trim();
             if (name.IndexOf('&') == name.Length - 1 && name.Length > 1) name = name.Substring(0, name.Length - 1);
             return name;

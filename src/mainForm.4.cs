@@ -17,21 +17,7 @@ namespace valbeNex
     public partial class mainForm : Form
     {
         private FormWindowState fws = FormWindowState.Normal;
-        private NewCsLogger nl = new NewCsLogger();
-        private string host = "203.0.113.10";
-        private string host_update = "203.0.113.10/update/";
-        private string version = Convert.ToDateTime("2016/09/01 20:48").ToString("yyyyMMddHHmm");
-        private Hashtable config = new Hashtable();
-        private ArrayList profiles = new ArrayList();
-        private bool firstAtStatInfo = true;
-        private bool firstConfig = true;
-        private bool firstWeb = true;
-        private bool recolorEnable = false;
-        private bool newCSsendAuth = false, linuxMode = false;
-        private RichTextBox configTB;
-
-        public Hashtable Config { get { return config; } }
-        public ArrayList Profiles { get { return profiles; } }
+        private NewCsLogger nl;
         #region events
         private void openTelnetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -267,7 +253,7 @@ namespace valbeNex
                 // config boxes are emptied.
                 configTB = txtCwshareCfg;
                 txtConfigFilePath.Text = config["cwshare.cfg"].ToString();
-                LoadConfigFile("temp\\cwshare.cfg", config["cwshare.cfg"].ToString(), configTB);
+                LoadConfigFile("temp/cwshare.cfg", config["cwshare.cfg"].ToString(), configTB);
                 firstConfig = false;
                 tabConfigFiles.TabIndex = 0;
                 tabConfigFiles.SelectedIndex = 0;
@@ -319,6 +305,46 @@ namespace valbeNex
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Application.Exit();
+        }
+        private void lstStatus_OnColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listSroter(sender, e, ref lstStatusSort, false);
+        }
+        private void lstStatInfo_OnColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listSroter(sender, e, ref lstStatInfoSort, true);
+        }
+        private void lstPeerTable_OnColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listSroter(sender, e, ref lstPeerTableSort, true);
+        }
+        private void lstCardsOfProvider_OnColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            listSroter(sender, e, ref lstCardsOfProviderSort, true);
+        }
+        private void mainForm_Move(object sender, EventArgs e)
+        {
+            // A minimized window goes to the tray; fws keeps the state to restore.
+            if (WindowState == FormWindowState.Minimized)
+            {
+                notIcoSystemTray.Visible = true;
+                ShowInTaskbar = false;
+                return;
+            }
+            fws = WindowState;
+            winPosition.Save();
+        }
+        private void mainForm_ResizeEnd(object sender, EventArgs e)
+        {
+            mainForm_Move(sender, e);
+        }
+        private void resetWindowToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Normal;
+            Left = windowDefault[0];
+            Top = windowDefault[1];
+            Width = windowDefault[2];
+            Height = windowDefault[3];
         }
         #endregion
         #region profiles

@@ -252,6 +252,8 @@ namespace valbeNex
             SetDefaultIni("ini_update_priraro", "1");
             SetDefaultIni("ini_ecmpid", "ecm/pid");
             SetDefaultIni("ini_language", "English");
+            // host= in settings.ini points the program at another maker's host.
+            if (config.ContainsKey("ini_host")) host = config["ini_host"].ToString();
         }
         private void SetDefaultIni(string key, string value)
         {

@@ -15,6 +15,8 @@ namespace valbeNex
             InitializeComponentPart5();
             InitializeComponentPart6();
             InitializeComponentPart7();
+            // Under Mono a minimized window raises Resize, not Move.
+            this.Resize += new System.EventHandler(this.mainForm_Move);
         }
         private void InitializeComponentPart1()
         {

@@ -165,6 +165,7 @@ namespace valbeNex
                             // Convert.ToInt16 throws on values that are not numbers or lie outside
                             // -32768..32767. Nothing catches that here, so a malformed ini_window
                             // value stops startup.
+                            StartPosition = FormStartPosition.Manual;
                             Left = Convert.ToInt16(wLoc[0]);
                             Top = Convert.ToInt16(wLoc[1]);
                             Width = Convert.ToInt16(wSize[0]);

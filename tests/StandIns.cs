@@ -13,7 +13,7 @@ namespace valbeNex.Tests
     {
         private readonly Process process;
 
-        public StandIn(string fileName, string arguments, int port)
+        public StandIn(string fileName, string arguments, int port, string address = "127.0.0.1")
         {
             ProcessStartInfo info = new ProcessStartInfo(fileName, arguments);
             info.UseShellExecute = false;
@@ -24,22 +24,25 @@ namespace valbeNex.Tests
             process.ErrorDataReceived += delegate { };
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
-            if (port > 0) WaitForPort(port);
+            if (port > 0) WaitForPort(port, address);
         }
 
         /// <summary>A Python stand-in of stubs/, by its file name.</summary>
         public static StandIn Python(string script, string arguments, int port)
         {
-            return new StandIn("python3", "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), script) + "\" " + arguments, port);
+            return new StandIn(Python3, "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), script) + "\" " + arguments, port);
         }
 
+        /// <summary>Debian's python3, which has pyftpdlib (another python3 may come first on PATH).</summary>
+        public const string Python3 = "/usr/bin/python3";
+
         /// <summary>
-        /// The box's FTP server: Debian's pyftpdlib on 127.0.0.1:21 (the program's FTP URIs carry
-        /// no port), serving root with one user.
+        /// The box's FTP server: Debian's pyftpdlib on port 21 of a loopback address (the
+        /// program's FTP URIs carry no port), serving root with one user.
         /// </summary>
-        public static StandIn Ftp(string root, string user, string password)
+        public static StandIn Ftp(string root, string user, string password, string address = "127.0.0.1")
         {
-            return new StandIn("python3", "-m pyftpdlib -i 127.0.0.1 -p 21 -w -u " + user + " -P " + password + " -d \"" + root + "\"", 21);
+            return new StandIn(Python3, "-m pyftpdlib -i " + address + " -p 21 -w -u " + user + " -P " + password + " -d \"" + root + "\"", 21, address);
         }
 
         /// <summary>A copy of the stand-in box folder stubs/box in dir, for a test to change.</summary>
@@ -58,13 +61,13 @@ namespace valbeNex.Tests
                 CopyFolder(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        public static void WaitForPort(int port)
+        public static void WaitForPort(int port, string address = "127.0.0.1")
         {
             for (int i = 0; i < 100; i++)
             {
                 try
                 {
-                    using (TcpClient client = new TcpClient("127.0.0.1", port)) return;
+                    using (TcpClient client = new TcpClient(address, port)) return;
                 }
                 catch (SocketException)
                 {

@@ -28,9 +28,9 @@ namespace valbeNex.Tests
         }
 
         /// <summary>A Python stand-in of stubs/, by its file name.</summary>
-        public static StandIn Python(string script, string arguments, int port)
+        public static StandIn Python(string script, string arguments, int port, string address = "127.0.0.1")
         {
-            return new StandIn(Python3, "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), script) + "\" " + arguments, port);
+            return new StandIn(Python3, "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), script) + "\" " + arguments, port, address);
         }
 
         /// <summary>Debian's python3, which has pyftpdlib (another python3 may come first on PATH).</summary>

@@ -77,7 +77,7 @@ namespace valbeNex {
       return false;
     }
 
-    private string GetOptionValue(string option, string content) {
+    public string GetOptionValue(string option, string content) {
       string result = "";
       string[] lines;
       string line, thisLine;
@@ -147,7 +147,7 @@ namespace valbeNex {
         FileStream fs = null;
         if (downloadsFolder != "" && localFile.Trim() != "") {
           if (!Directory.Exists(downloadsFolder)) Directory.CreateDirectory(downloadsFolder);
-          fs = new FileStream(downloadsFolder + "\\" + localFile, System.IO.FileMode.Create);
+          fs = new FileStream(Path.Combine(downloadsFolder, localFile), System.IO.FileMode.Create);
         } int bytes;
 
         while ((bytes = stream.Read(buffer, 0, buffer.Length)) != 0) {

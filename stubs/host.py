@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the program maker's web host (updates, compatible boxes, messages, accounts).
 
-Plain HTTP on 127.0.0.1. GET serves the files of the folder given as --root (the update list,
+Plain HTTP on 127.0.0.1 (or the address given as --bind). GET serves the files of the folder given as --root (the update list,
 the compatible-box list and the files they name), so a run edits what the host offers by
 editing those files. Each host_*.py module beside this file adds the host's dynamic pages: it
 defines handle(request, method, path, query, body) and returns True when it answered.
@@ -50,14 +50,15 @@ class Handler(SimpleHTTPRequestHandler):
 
 def main():
     parser = argparse.ArgumentParser()
+    parser.add_argument("--bind", default="127.0.0.1")
     parser.add_argument("--port", type=int, default=8088)
     parser.add_argument("--root", default=os.path.join(HERE, "host_root"))
     args = parser.parse_args()
     os.makedirs(args.root, exist_ok=True)
     Handler.root = os.path.abspath(args.root)
     handler = lambda *a, **k: Handler(*a, directory=Handler.root, **k)
-    server = ThreadingHTTPServer(("127.0.0.1", args.port), handler)
-    print("host stand-in on 127.0.0.1:%d serving %s" % (args.port, Handler.root), flush=True)
+    server = ThreadingHTTPServer((args.bind, args.port), handler)
+    print("host stand-in on %s:%d serving %s" % (args.bind, args.port, Handler.root), flush=True)
     server.serve_forever()
 
 

@@ -28,7 +28,7 @@ namespace valbeNex.Tests
         public void StatInfoListsEveryPeerOfTheBoxStatisticsAndSortsByAColumn()
         {
             using (WorkFolder work = new WorkFolder())
-            using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root"))
+            using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root", "127.0.0.6"))
             using (mainForm form = Open())
             {
                 Priv.Click(form, "btnStatInfo_Click");
@@ -48,10 +48,10 @@ namespace valbeNex.Tests
         public void DecodeShowsTheProviderAndTheSystemsOfTheChosenInfoFilesAndKeepsTheChoice()
         {
             using (WorkFolder work = new WorkFolder())
-            using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root"))
+            using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root", "127.0.0.6"))
             using (mainForm form = Open())
             {
-                File.WriteAllText(work.File("box/tmp/ecm1.info"), "caid: 0D22\nprovid: 0400\n");
+                File.WriteAllText(work.File("box/tmp/ecm1.info"), "caid: 0D22\nprovid: 220400\n");
                 File.WriteAllText(work.File("box/tmp/pid1.info"), "caid: 0D22 pid: 0100\ncaid: 1801 pid: 0200\n");
 
                 Priv.Click(form, "btnDecodeReload_Click");

@@ -68,10 +68,9 @@ namespace valbeNex.Tests
             {
                 string box = StandIn.CopyBox(work.File("box"));
                 string cwshare = File.ReadAllText(Path.Combine(box, "usr/keys/cwshare.cfg"));
-                using (new StandIn("python3", "-m pyftpdlib -i " + Box + " -p 21 -w -u root -P root -d \"" + box + "\"", 0))
+                using (StandIn.Ftp(box, "root", "root", Box))
                 using (mainForm form = new mainForm())
                 {
-                    WaitForBox();
                     form.Show();
                     Priv.Pump();
                     Hashtable config = Priv.Get<Hashtable>(form, "config");
@@ -134,22 +133,6 @@ namespace valbeNex.Tests
                     File.ReadAllText(work.File("priraro/add.data")));
                 Assert.Equal("G: { alpha.example.net { 12001 { 12001 { alphapass { 1 }}}}}", File.ReadAllText(cwshare));
             }
-        }
-
-        private static void WaitForBox()
-        {
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (TcpClient client = new TcpClient(Box, 21)) return;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            throw new TimeoutException("nothing listens on " + Box + ":21");
         }
     }
 }

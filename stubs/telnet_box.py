@@ -47,6 +47,12 @@ class Shell(socketserver.BaseRequestHandler):
         return box_path, os.path.join(args.root, box_path.lstrip("/"))
 
     def handle(self):
+        try:
+            self.session()
+        except OSError:
+            pass  # the program hangs up right after its last command
+
+    def session(self):
         self.buffer = b""
         self.cwd = "/root"
         self.send("box login: ")

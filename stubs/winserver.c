@@ -8,7 +8,8 @@
  * ".exe" (a script would be named after its interpreter). Started with `-C FILE` it reads that
  * config file (and ends with an error when it is missing, as a server does); it then writes a
  * line "NAME started (pid N)" to NAME.log in its working folder and runs until it is stopped,
- * writing "NAME stopped" when it is ended with SIGTERM or SIGINT.
+ * writing "NAME stopped" when it is ended with SIGTERM or SIGINT (the program's Process.Kill
+ * sends SIGKILL, which ends it without a word: `pgrep -a NAME` shows whether it runs).
  */
 #include <signal.h>
 #include <stdio.h>

@@ -44,7 +44,11 @@ namespace valbeNex.Tests
                 {
                     try
                     {
-                        using (new TcpClient(Ip, port)) return;
+                        using (new TcpClient(Ip, port)) { }
+                        // A stand-in that found its port taken has ended: the answer was another's.
+                        Thread.Sleep(300);
+                        if (process.HasExited) throw new InvalidOperationException("port " + port + " of " + Ip + " is taken");
+                        return;
                     }
                     catch (SocketException)
                     {

@@ -248,7 +248,6 @@ namespace valbeNex
 
             lstStatus.BeginUpdate();
             lstStatus.Items.Clear();
-            grpUserInfo.Visible = false;
             foreach (string key in tableShareOnl.Keys)
             {
                 shareOnlStruct so = (shareOnlStruct)tableShareOnl[key];
@@ -281,6 +280,7 @@ namespace valbeNex
                     break;
                 }
             }
+            lstStatus_SelectedIndexChanged(lstStatus, EventArgs.Empty);
         }
 
         /// <summary>
@@ -546,12 +546,13 @@ namespace valbeNex
         }
 
         /// <summary>
-        /// Sets the favorite of the peer shown in Peer Info and shows it in its Favorite cells.
+        /// Sets the favorite of the peer selected in lstStatus (shown in Peer Info) and shows it in
+        /// its Favorite cells.
         /// </summary>
         private void SetSelectedFavorite(int stars)
         {
-            if (!grpUserInfo.Visible) return;
-            string address = lblUserInfoAddress.Text;
+            if (lstStatus.SelectedItems.Count == 0) return;
+            string address = lstStatus.SelectedItems[0].SubItems[1].Text;
             SetFavorite(address, stars);
             ShowFavoriteStars(GetFavorite(address));
             foreach (ListViewItem item in lstStatus.Items)

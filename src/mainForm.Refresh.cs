@@ -562,7 +562,9 @@ namespace valbeNex
 
         private void pnlStatus_VisibleChanged(object sender, EventArgs e)
         {
-            // Leaving the Status page closes its filter the way Hide Filter does, and the hint.
+            // The Status Filter button (on the form, beside the page title) belongs to this page.
+            // Leaving the page closes the filter the way Hide Filter does, and the hint.
+            btnStatusFilter.Visible = pnlStatus.Visible;
             if (!pnlStatus.Visible)
             {
                 if (pnlStatusFilter.Visible) btnHideStatusFilter_Click(sender, e);
@@ -696,7 +698,10 @@ namespace valbeNex
         {
             if (lstCards.SelectedItems.Count == 0) return;
             string prov = lstCards.SelectedItems[0].SubItems[2].Text;
+            grpCardInfo.Visible = true;
             txtCardName.Text = lstCards.SelectedItems[0].SubItems[1].Text;
+            // Mono does not grow the AutoSize label inside the scrolling title panel by itself.
+            txtCardName.Size = txtCardName.PreferredSize;
 
             string homepage = "", transponders = "";
             foreach (string oneLine in getFileContent(config["weblinks"].ToString()).Split('\n'))
@@ -722,7 +727,6 @@ namespace valbeNex
                     si.card_id.ToString(), si.address, si.box_id, si.level.ToString(), si.distance.ToString() }));
             lstCardsOfProvider.EndUpdate();
             setListColor(lstCardsOfProvider);
-            grpCardInfo.Visible = true;
         }
 
         private void lnkCardHomepage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -542,7 +542,13 @@ namespace valbeNex
         {
             PictureBox[] pics = new PictureBox[] { picFavStart1, picFavStart2, picFavStart3, picFavStart4, picFavStart5 };
             for (int i = 0; i < pics.Length; i++)
-                pics[i].ImageLocation = config[i < stars ? "fav_little_on" : "fav_little_off"].ToString();
+            {
+                string image = config[i < stars ? "fav_little_on" : "fav_little_off"].ToString();
+                // Loaded at once: Mono's asynchronous load refuses a second one while the first
+                // still runs.
+                pics[i].WaitOnLoad = true;
+                if (File.Exists(image)) pics[i].ImageLocation = image;
+            }
         }
 
         /// <summary>

@@ -126,6 +126,9 @@ namespace valbeNex
             }
             else if (configTB.Text == "")
             {
+                // Mono raises Selected before it shows the page, and colours given to a hidden
+                // box are lost when it is shown.
+                e.TabPage.Show();
                 LoadConfigFile(tempFile, path, configTB);
             }
         }

@@ -74,6 +74,8 @@ namespace valbeNex.Tests
                 RichTextBox prio = Priv.Get<RichTextBox>(form, "txtPriraroPrio");
                 Assert.Contains("P: { 0100:00006A { 1 }}", prio.Text);
                 Assert.Equal("/usr/keys/priraro.prio", Priv.Get<TextBox>(form, "txtConfigFilePath").Text);
+                prio.Select(0, 1);
+                Assert.Equal(Color.Green.ToArgb(), prio.SelectionColor.ToArgb());
 
                 prio.Text = prio.Text.Replace("{ 1 }}", "{ 7 }}");
                 Priv.Click(form, "btnConfigUpload_Click");

@@ -14,9 +14,9 @@ namespace valbeNex.Tests
         private const int Port = 8810;
 
         /// <summary>The host stand-in with its messages pages, on this loopback address.</summary>
-        private static StandIn Host()
+        private static StandIn Host(string root)
         {
-            StandIn host = StandIn.Python("host.py", "--address " + Address + " --port " + Port + " --root \"" + Path.GetTempPath() + "\"", 0);
+            StandIn host = StandIn.Python("host.py", "--address " + Address + " --port " + Port + " --root \"" + root + "\"", 0);
             for (int i = 0; i < 100; i++)
             {
                 try
@@ -54,8 +54,8 @@ namespace valbeNex.Tests
         [Fact]
         public void SentMessagesReachTheTargetsProfileWithTheHostsIdsAndDates()
         {
-            using (StandIn host = Host())
             using (WorkFolder work = new WorkFolder())
+            using (StandIn host = Host(work.File("temp")))
             {
                 File.WriteAllText(work.File("settings/contacts.txt"), "beta.example.net|bob@example.net|\r\n");
                 using (mainForm form = Start(work, "home"))

@@ -260,13 +260,13 @@ namespace valbeNex {
 			txtLog.AppendText(text);
 		}
 		/// <summary>
-		/// Both sides get a trailing backslash, so root "C:\m\" does not match "C:\m2\x", while a
+		/// Both sides get a trailing directory separator, so root "C:\m\" does not match "C:\m2\x", while a
 		/// path equal to the root counts as inside. An empty currLocal means the current directory.
 		/// </summary>
 		private bool IsInsideLocal(string path) {
 			string root	= Path.GetFullPath(String.IsNullOrEmpty(currLocal) ? "." : currLocal);
-			if (!root.EndsWith("\\")) root += "\\";
-			string full	= Path.GetFullPath(path).TrimEnd('\\') + "\\";
+			if (!root.EndsWith(Path.DirectorySeparatorChar.ToString())) root += Path.DirectorySeparatorChar;
+			string full	= Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 			return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
 		}
 		/// <summary>
@@ -376,7 +376,7 @@ namespace valbeNex {
 					foreach (string f in folders) {
 						string path		= f;
 						string ldirectory	= path;
-						// Folder entries end with a backslash, so the converted path ends with "/"
+						// Folder entries end with the directory separator, so the converted path ends with "/"
 						// and is trimmed.
 						ldirectory	= (ldirectory.Length < currLocal.Length) ? "" : ldirectory.Substring(currLocal.Length);
 						ldirectory	= ldirectory.Replace("\\","/");
@@ -392,8 +392,8 @@ namespace valbeNex {
 						string path		= f;
 						string ldirectory	= path;
 						ldirectory	= ldirectory.Substring(currRemote.Length);
-						ldirectory	= ldirectory.Replace("/","\\");
-						if (ldirectory.EndsWith("\\")) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
+						ldirectory	= ldirectory.Replace('/',Path.DirectorySeparatorChar);
+						if (ldirectory.EndsWith(Path.DirectorySeparatorChar.ToString())) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
 						ldirectory	= currLocal + ldirectory;
 						// A remote name that resolves outside currLocal, for example through "..",
 						// is not created.
@@ -461,7 +461,7 @@ namespace valbeNex {
 						string[] temp	= path.Split(fileseparator);
 						string ldirectory	= temp[0];
 						ldirectory	= ldirectory.Substring(currRemote.Length);
-						ldirectory	= ldirectory.Replace("/","\\");
+						ldirectory	= ldirectory.Replace('/',Path.DirectorySeparatorChar);
 						ldirectory	= currLocal + ldirectory;
 
 						p++;
@@ -560,7 +560,7 @@ namespace valbeNex {
 		}
 		/// <summary>
 		/// With an empty path, walks the selected folders, except "..". Otherwise emits this path
-		/// and recurses. Local paths end with "\" and remote paths with "/", so child names are
+		/// and recurses. Local paths end with the directory separator and remote paths with "/", so child names are
 		/// appended directly.
 		/// </summary>
 		private string CreateFolderString(string path) {
@@ -569,7 +569,7 @@ namespace valbeNex {
 				if (path=="") {
 					for (int i=0;i<lstLocal.SelectedItems.Count;i++) {
 						if (lstLocal.SelectedItems[i].ImageKey=="folder" && lstLocal.SelectedItems[i].SubItems[0].Text != "..") {
-							folder	+= CreateFolderString(currLocal + lstLocal.SelectedItems[i].SubItems[0].Text+"\\");
+							folder	+= CreateFolderString(currLocal + lstLocal.SelectedItems[i].SubItems[0].Text+Path.DirectorySeparatorChar);
 						}
 					}
 				} else {
@@ -580,7 +580,7 @@ namespace valbeNex {
 						if (d.Attributes.ToString().IndexOf("Hidden")>=0) continue;
 						if (d.Attributes.ToString().IndexOf("System")>=0) continue;
 
-						folder		+= CreateFolderString(path + d.Name + "\\");
+						folder		+= CreateFolderString(path + d.Name + Path.DirectorySeparatorChar);
 					}
 				}
 			} else {

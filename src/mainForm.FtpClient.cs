@@ -33,6 +33,7 @@ namespace valbeNex
                 int index = cmbLocalDrives.Items.IndexOf(Path.GetPathRoot(start));
                 if (index >= 0) cmbLocalDrives.SelectedIndex = index;
                 ListLocal(start);
+                lblFTPclientPath.Text = currentFTPPath;
                 if (lines != null) FillRemote(lines);
                 else ShowFtpError(currentFTPPath);
             });
@@ -347,6 +348,8 @@ namespace valbeNex
             string name = txtNewRemoteFileName.Text.Trim();
             if (name == "") return;
             string temp = config["ftpclient_temp"].ToString();
+            // The temp file is reused here, so a running Edit stops uploading it.
+            ftpEditRemote = "";
             File.WriteAllText(temp, "");
             FTPUpload(temp, currentFTPPath + name);
             pnlCreateRemoteNewFile.Visible = false;

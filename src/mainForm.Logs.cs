@@ -8,152 +8,219 @@ namespace valbeNex
     {
         private void btnPriraroLogStart_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            // The port the profile's PRIRARO sends its trace to: settings.ini "traceport=" (LoadIni
+            // stores it as ini_traceport). The log listens for it on every address of this computer.
+            int port;
+            if (!config.ContainsKey("ini_traceport") || !int.TryParse(config["ini_traceport"].ToString(), out port))
+            {
+                txtPriraroLog.AppendText("No trace port: put traceport=PORT into " + config["ini"].ToString() + "\r\n");
+                return;
+            }
+            ml.SetTracePort(port);
+            ml.SetShowLog(pnlPriraroLog.Visible);
+            ml.Start();
+            btnPriraroLogStart.Enabled = false;
+            btnPriraroLogStop.Enabled = true;
         }
 
         private void btnPriraroLogStop_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            ml.Stop();
+            btnPriraroLogStart.Enabled = true;
+            btnPriraroLogStop.Enabled = false;
         }
 
         private void btnPriraroLogClear_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            ml.Clear();
         }
 
         private void btnPriraroLogFilter_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            pnlPriraroLogFilter.Visible = true;
         }
 
         private void btnHidePriraroFilter_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            pnlPriraroLogFilter.Visible = false;
         }
 
         private void txtPriraroLogKeyword_TextChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            ml.SetFilter(txtPriraroLogKeyword.Text.ToUpper());
         }
 
         private void btnPriraroLogFilterReset_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            txtPriraroLogKeyword.Text = "";
+            ml.SetFilter("");
         }
 
         private void pnlPriraroLogFilter_VisibleChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            if (pnlPriraroLogFilter.Visible) txtPriraroLogKeyword.Focus();
         }
 
         private void chkPriraroLogWrap_CheckedChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            txtPriraroLog.WordWrap = chkPriraroLogWrap.Checked;
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            ml.SetWdEnabled(chkWatchDog.Checked);
+            pnlWatchDog.Visible = chkWatchDog.Checked;
         }
 
         private void pnlPriraroLog_VisibleChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            // Lines are written only while the page is shown; behind it the watchdog still listens.
+            ml.SetShowLog(pnlPriraroLog.Visible);
         }
 
         private void txtPriraroLog_Leave(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            // The caret goes back to the end, so new lines get their colour there and stay in view.
+            txtPriraroLog.Select(txtPriraroLog.TextLength, 0);
+            txtPriraroLog.ScrollToCaret();
         }
 
         private void btnNewCsLogStart_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            if (nl.GetTableChannelInfoCount() == 0) LoadChannelInfo();
+            int port;
+            if (linuxMode)
+            {
+                int.TryParse(config["newCsPort"].ToString(), out port);
+                nl.SetIp(config["newCsIp"].ToString());
+                nl.SetPassword(config["newCsPassword"].ToString());
+            }
+            else
+            {
+                int.TryParse(config["winNewCsPort"].ToString(), out port);
+                nl.SetIp("127.0.0.1");
+                nl.SetPassword(config["winNewCsPass"].ToString());
+            }
+            nl.SetTracePort(port);
+            nl.SetAuth(chkNewCsAuth.Checked);
+            nl.Start();
         }
 
         private void btnNewCsLogStop_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.Stop();
         }
 
         private void btnNewCsClear_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.Clear();
         }
 
         private void chkNewCsWrap_CheckedChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            txtNewCsLog.WordWrap = chkNewCsWrap.Checked;
         }
 
         private void chkNewCsAuth_CheckedChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.SetAuth(chkNewCsAuth.Checked);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            pnlNewCsCommands.Visible = !pnlNewCsCommands.Visible;
         }
 
         private void btnNewCsSendCommand_Click(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            SendNewCsCommand();
         }
 
         private void txtNewCsCommand_Leave(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            SendNewCsCommand();
         }
 
         private void lnkNewCsHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("help");
         }
 
         private void lnkNewCsCards_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("cards");
         }
 
         private void lnkNewCsCache_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("cache");
         }
 
         private void linkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("version");
         }
 
         private void lnkNewCsUptime_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("uptime");
         }
 
         private void lnkNewCsReaders_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("readers");
         }
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("users");
         }
 
         private void lnkNewCsCardInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            nl.AddCommand("cardinfo");
         }
 
         private void pnlNewCsLog_VisibleChanged(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            // Lines that came while the page was hidden are brought into view.
+            if (pnlNewCsLog.Visible) txtNewCsLog_Leave(sender, e);
         }
 
         private void txtNewCsLog_Leave(object sender, EventArgs e)
         {
-            // to do: PRIRARO Log and NewCS Log
+            txtNewCsLog.Select(txtNewCsLog.TextLength, 0);
+            txtNewCsLog.ScrollToCaret();
+        }
+
+        /// <summary>
+        /// The typed command is queued once: the text box is emptied, so Leave and the Send click
+        /// that follows it do not send it twice.
+        /// </summary>
+        private void SendNewCsCommand()
+        {
+            string command = txtNewCsCommand.Text.Trim();
+            if (command == "") return;
+            nl.AddCommand(command);
+            txtNewCsCommand.Text = "";
+        }
+
+        /// <summary>
+        /// Each line of the channelinfo file is "caid:provid:sid name" (provid of six digits), the
+        /// key the NewCS log looks up after "(OK)". The first of a repeated key is kept.
+        /// </summary>
+        private void LoadChannelInfo()
+        {
+            string[] lines = getFileContent(config["channelinfo"].ToString()).Split('\n');
+            foreach (string oneLine in lines)
+            {
+                string line = oneLine.Trim();
+                int space = line.IndexOf(' ');
+                if (space <= 0) continue;
+                string key = line.Substring(0, space);
+                if (!nl.TableChannelInfoKeyExists(key))
+                    nl.TahbeChannelInfoAdd(key, line.Substring(space + 1).Trim());
+            }
         }
     }
 }

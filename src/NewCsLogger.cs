@@ -114,10 +114,13 @@ namespace valbeNex
 			}
 			catch (SocketException se)
 			{
-				rtb.AppendText("Connection error: " + se.Message + "\r\n");
 				logEnable = false;
-				btnStart.Enabled = true;
-				btnStop.Enabled = false;
+				OnUi(delegate
+				{
+					rtb.AppendText("Connection error: " + se.Message + "\r\n");
+					btnStart.Enabled = true;
+					btnStop.Enabled = false;
+				});
 				return;
 			}
 			try
@@ -134,11 +137,14 @@ namespace valbeNex
 			}
 			catch (SocketException se)
 			{
-				rtb.SelectionColor = Color.Red;
-				rtb.AppendText("Error on seding message: " + se.Message);
 				logEnable = false;
-				btnStart.Enabled = true;
-				btnStop.Enabled = false;
+				OnUi(delegate
+				{
+					rtb.SelectionColor = Color.Red;
+					rtb.AppendText("Error on seding message: " + se.Message);
+					btnStart.Enabled = true;
+					btnStop.Enabled = false;
+				});
 				return;
 			}
 			
@@ -155,8 +161,11 @@ namespace valbeNex
 				}
 				Thread.Sleep(500);
 			}
-			btnStart.Enabled = true;
-			btnStop.Enabled = false;
+			OnUi(delegate
+			{
+				btnStart.Enabled = true;
+				btnStop.Enabled = false;
+			});
 			newCSlogReader.Abort();
 			Thread.Sleep(100);
 			serverNewCS.Close();
@@ -172,8 +181,11 @@ namespace valbeNex
 			int idx1, idx2;
 			bool firstCommand=true;;
 
-			rtb.AppendText("\r\n");
-			linesWritten = rtb.Lines.Length;
+			OnUi(delegate
+			{
+				rtb.AppendText("\r\n");
+				linesWritten = rtb.Lines.Length;
+			});
 			while(logEnable)
 			{
 				len = serverNewCS.Receive(log);
@@ -217,52 +229,66 @@ namespace valbeNex
 									
 						}
 					}
-					if(idx2 > 1 && idx2 < line.Length)
+					OnUi(delegate
 					{
-						/*
-							* Color ( OK ) to green and write the rest		*/
-
-						rtb.SelectionColor = Color.Black;
-						rtb.AppendText(line.Substring(0,idx2));
-						rtb.SelectionColor = Color.Green;
-						rtb.AppendText("(OK)");
-						rtb.SelectionColor = Color.Black;
-						rtb.AppendText(line.Substring(idx2+4));
-						rtb.SelectionColor = Color.Green;
-						rtb.AppendText(" -> ");
-						card = removeBetween(card, "[", "]");
-						rtb.SelectionColor = Color.Blue;
-						rtb.AppendText(card + "\r\n");
-						rtb.SelectionColor = Color.Black;
-						linesWritten++;
-
-					}
-					else
-					{
-						rtb.AppendText(line + "\r\n");
-						linesWritten++;
-					}
-					if(linesWritten > 1400)
-					{
-						/*
-							* Possible errors if parsing a broken string			*/
-						try
+						if(idx2 > 1 && idx2 < line.Length)
 						{
-							string rich = rtb.Rtf;
-							int st = rich.IndexOf("\\par", rich.IndexOf("\\par") + 1) + 4;
-							int len2 = rich.IndexOf("\\par", rich.Length/2) - st;
-							rtb.Rtf = rich.Remove(st, len2);
+							/*
+								* Color ( OK ) to green and write the rest		*/
+
+							rtb.SelectionColor = Color.Black;
+							rtb.AppendText(line.Substring(0,idx2));
+							rtb.SelectionColor = Color.Green;
+							rtb.AppendText("(OK)");
+							rtb.SelectionColor = Color.Black;
+							rtb.AppendText(line.Substring(idx2+4));
+							rtb.SelectionColor = Color.Green;
+							rtb.AppendText(" -> ");
+							card = removeBetween(card, "[", "]");
+							rtb.SelectionColor = Color.Blue;
+							rtb.AppendText(card + "\r\n");
+							rtb.SelectionColor = Color.Black;
+							linesWritten++;
+
 						}
-						catch(Exception)
+						else
 						{
-							rtb.Clear();
+							rtb.AppendText(line + "\r\n");
+							linesWritten++;
 						}
-						linesWritten = rtb.Lines.Length;
-					}
+						if(linesWritten > 1400)
+						{
+							/*
+								* Possible errors if parsing a broken string			*/
+							try
+							{
+								string rich = rtb.Rtf;
+								int st = rich.IndexOf("\\par", rich.IndexOf("\\par") + 1) + 4;
+								int len2 = rich.IndexOf("\\par", rich.Length/2) - st;
+								rtb.Rtf = rich.Remove(st, len2);
+							}
+							catch(Exception)
+							{
+								rtb.Clear();
+							}
+							linesWritten = rtb.Lines.Length;
+						}
+					});
 
 				}
 			}
 
+		}
+		/// <summary>
+		/// The console is read on worker threads; the controls are written on the thread that
+		/// owns them (under Mono a write from another thread can hang the window once the log
+		/// scrolls).
+		/// </summary>
+		private void OnUi(MethodInvoker work)
+		{
+			if (rtb.IsDisposed) return;
+			if (rtb.InvokeRequired) rtb.Invoke(work);
+			else work();
 		}
 		/// <summary>
 		/// Removes every part between start and stop, both markers included.

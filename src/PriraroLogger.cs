@@ -80,9 +80,9 @@ namespace valbeNex {
     private void TrafficLoop() {
       while (priraroLogEnable) {
         Thread.Sleep(50);
-        if (barTraffic.Value > barTraffic.Minimum) barTraffic.Value -= 1;
+        OnUi(delegate { if (barTraffic.Value > barTraffic.Minimum) barTraffic.Value -= 1; });
       }
-      barTraffic.Value = barTraffic.Minimum;
+      OnUi(delegate { barTraffic.Value = barTraffic.Minimum; });
     }
 
     private void StartProcess() {
@@ -97,7 +97,7 @@ namespace valbeNex {
         try {
           priraroClient = new UdpClient(tracePort);
         } catch (SocketException err) {
-          rtb.AppendText("Connection error: " + err.Message + "\r\n");
+          OnUi(delegate { rtb.AppendText("Connection error: " + err.Message + "\r\n"); });
           priraroLogEnable = false;
           return;
         }
@@ -109,7 +109,7 @@ namespace valbeNex {
         } while (pos < 0);
 
         if (showLog) {
-          rtb.AppendText("\r\n");
+          OnUi(delegate { rtb.AppendText("\r\n"); });
         }
 
         while (priraroLogEnable) {
@@ -121,7 +121,7 @@ namespace valbeNex {
             msg += lineRcv;
           }
           //Traffic bar=====
-          if (barTraffic.Value < barTraffic.Maximum) barTraffic.Value += 1;
+          OnUi(delegate { if (barTraffic.Value < barTraffic.Maximum) barTraffic.Value += 1; });
           thisLine = msg;
           msg = "";
           if (!showLog) {
@@ -154,21 +154,23 @@ namespace valbeNex {
             theColor = Color.Black;
           }
 
-          if (linesWritten > 1200) {
-            try {
-              string Rtf = rtb.Rtf;
-              int start = Rtf.IndexOf("\\par", Rtf.IndexOf("\\par") + 1) + 4;
-              int end = Rtf.IndexOf("\\par", Rtf.Length / 2) - start;
-              rtb.Rtf = Rtf.Remove(start, end);
-            } catch (Exception) {
-              rtb.Clear();
+          OnUi(delegate {
+            if (linesWritten > 1200) {
+              try {
+                string Rtf = rtb.Rtf;
+                int start = Rtf.IndexOf("\\par", Rtf.IndexOf("\\par") + 1) + 4;
+                int end = Rtf.IndexOf("\\par", Rtf.Length / 2) - start;
+                rtb.Rtf = Rtf.Remove(start, end);
+              } catch (Exception) {
+                rtb.Clear();
+              }
+              linesWritten = rtb.Lines.Length;
             }
-            linesWritten = rtb.Lines.Length;
-          }
 
-          rtb.SelectionColor = theColor;
-          rtb.AppendText(thisLine);
-          linesWritten++;
+            rtb.SelectionColor = theColor;
+            rtb.AppendText(thisLine);
+            linesWritten++;
+          });
 
         } //end of priraroLogEnable
         priraroClient.Close();
@@ -176,6 +178,10 @@ namespace valbeNex {
     }
 
     private void UpdateWatchDog(string thisLine) {
+      if (wdog.InvokeRequired) {
+        OnUi(delegate { UpdateWatchDog(thisLine); });
+        return;
+      }
       try {
         string[] data;
         string line = thisLine.Substring(thisLine.IndexOf("from") + 6);
@@ -190,6 +196,16 @@ namespace valbeNex {
       } catch (Exception) {
         wdog.Text = thisLine;
       }
+    }
+
+    /// <summary>
+    /// The trace is read on a worker thread; the controls are written on the thread that owns
+    /// them (under Mono a write from another thread can hang the window once the log scrolls).
+    /// </summary>
+    private void OnUi(MethodInvoker work) {
+      if (rtb.IsDisposed) return;
+      if (rtb.InvokeRequired) rtb.Invoke(work);
+      else work();
     }
 
   }//end of class

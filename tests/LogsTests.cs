@@ -99,8 +99,8 @@ namespace valbeNex.Tests
         public void NewCsLogSendsEachCommandAndNamesTheChannel()
         {
             using (new WorkFolder())
-            using (StartConsole("secret"))
             using (mainForm form = Open(new Hashtable { { "newCsIp", Ip }, { "newCsPort", ConsolePort.ToString() }, { "newCsPassword", "secret" } }))
+            using (StartConsole("secret"))
             {
                 RichTextBox log = Priv.Get<RichTextBox>(form, "txtNewCsLog");
                 Priv.Click(form, "btnNewCs_Click");

@@ -80,6 +80,9 @@ namespace valbeNex.Tests
 
                 Priv.Click(form, "btnPriraroLogFilter_Click");
                 Priv.Get<TextBox>(form, "txtPriraroLogKeyword").Text = "cw for me";
+                // A line that passed the filter before the keyword came may still be on its way.
+                Thread.Sleep(200);
+                Priv.Pump();
                 Priv.Click(form, "btnPriraroLogClear_Click");
                 Until(() => log.Lines.Length > 8, "filtered lines");
                 foreach (string line in log.Lines)

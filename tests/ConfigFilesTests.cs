@@ -16,8 +16,7 @@ namespace valbeNex.Tests
         /// <summary>pyftpdlib on this loopback address, serving a copy of stubs/box.</summary>
         private static StandIn BoxFtp(string root)
         {
-            string python = File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3";
-            StandIn ftp = new StandIn(python, "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
+            StandIn ftp = new StandIn(StandIn.Python3, "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
             for (int i = 0; i < 100; i++)
             {
                 try

@@ -17,7 +17,7 @@ namespace valbeNex.Tests
         /// <summary>Debian's pyftpdlib on 127.0.0.12:21 serving root as root/root.</summary>
         private static StandIn Ftp(string root)
         {
-            StandIn ftp = new StandIn("python3", "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
+            StandIn ftp = new StandIn(StandIn.Python3, "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
             for (int i = 0; i < 100; i++)
             {
                 try

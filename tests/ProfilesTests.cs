@@ -65,7 +65,7 @@ namespace valbeNex.Tests
 
             public static Peer Telnet(string root)
             {
-                return new Peer("python3", "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), "telnet_box.py") + "\" --ip " + Ip
+                return new Peer(StandIn.Python3, "\"" + Path.Combine(WorkFolder.SourceFolder("stubs"), "telnet_box.py") + "\" --ip " + Ip
                     + " --port " + TelnetPort + " --root \"" + root + "\" --user root --password root", TelnetPort);
             }
 
@@ -154,6 +154,9 @@ namespace valbeNex.Tests
                 Process gcc = Process.Start("gcc", "-o \"" + priraro + "\" \"" + Path.Combine(WorkFolder.SourceFolder("stubs"), "winserver.c") + "\"");
                 Assert.True(gcc.WaitForExit(30000) && gcc.ExitCode == 0);
                 File.Copy(priraro, newcs);
+                // The refresh at activation reads the share state beside the PRIRARO exe.
+                foreach (string file in Directory.GetFiles(work.File("box/tmp")))
+                    File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
                 // A unique name keeps another run's stand-ins apart from this one's.
                 string unique = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
                 File.Move(priraro, priraro = Path.Combine(folder, unique + ".exe"));

@@ -255,6 +255,8 @@ namespace valbeNex
             SetDefaultIni("ini_language", "English");
             // host= in settings.ini points the program at another maker's host.
             if (config.ContainsKey("ini_host")) host = config["ini_host"].ToString();
+            // mailserver= (host or host:port) points the E-mail remote type at another mail server.
+            if (config.ContainsKey("ini_mailserver")) mailServer = config["ini_mailserver"].ToString();
         }
         private void SetDefaultIni(string key, string value)
         {
@@ -1044,6 +1046,7 @@ namespace valbeNex
                     }
                 }
             }
+            if (remoteTimer != null) remoteTimer.Stop();
             Environment.Exit(0);
         }
         private void refreshToolStripMenuItem_Click_1(object sender, EventArgs e)

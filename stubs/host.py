@@ -51,13 +51,14 @@ class Handler(SimpleHTTPRequestHandler):
 def main():
     parser = argparse.ArgumentParser()
     parser.add_argument("--port", type=int, default=8088)
+    parser.add_argument("--address", default="127.0.0.1")
     parser.add_argument("--root", default=os.path.join(HERE, "host_root"))
     args = parser.parse_args()
     os.makedirs(args.root, exist_ok=True)
     Handler.root = os.path.abspath(args.root)
     handler = lambda *a, **k: Handler(*a, directory=Handler.root, **k)
-    server = ThreadingHTTPServer(("127.0.0.1", args.port), handler)
-    print("host stand-in on 127.0.0.1:%d serving %s" % (args.port, Handler.root), flush=True)
+    server = ThreadingHTTPServer((args.address, args.port), handler)
+    print("host stand-in on %s:%d serving %s" % (args.address, args.port, Handler.root), flush=True)
     server.serve_forever()
 
 

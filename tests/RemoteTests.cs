@@ -112,7 +112,7 @@ namespace valbeNex.Tests
             {
                 Directory.CreateDirectory(work.File("host"));
                 File.WriteAllText(work.File("host/accounts.txt"), "me;right\n");
-                using (StandIn.Python("host.py", "--address " + Address + " --port 8811 --root \"" + work.File("host") + "\"", 8811, Address))
+                using (StandIn.Python("host.py", "--bind " + Address + " --port 8811 --root \"" + work.File("host") + "\"", 8811, Address))
                 using (mainForm form = Start(work, "host=http://" + Address + ":8811/\n"))
                 {
                     Priv.Get<TextBox>(form, "txtRemoteAccUser").Text = "me";

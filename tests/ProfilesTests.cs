@@ -99,7 +99,11 @@ namespace valbeNex.Tests
                 using (mainForm form = new mainForm())
                 {
                     form.Show();
-                    Priv.Pump();
+                    for (int i = 0; i < 50 && !Priv.Get<Panel>(form, "pnlStatus").Visible; i++)
+                    {
+                        Priv.Pump();
+                        Thread.Sleep(100);
+                    }
                     Assert.Equal("PRIRARO Manager v1.73 - Box", form.Text);
                     ToolStripMenuItem profilesMenu = Priv.Get<ToolStripMenuItem>(form, "mnuProfiles");
                     Assert.True(((ToolStripMenuItem)profilesMenu.DropDownItems[0]).Checked);

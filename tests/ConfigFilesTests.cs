@@ -16,20 +16,7 @@ namespace valbeNex.Tests
         /// <summary>pyftpdlib on this loopback address, serving a copy of stubs/box.</summary>
         private static StandIn BoxFtp(string root)
         {
-            StandIn ftp = new StandIn(StandIn.Python3, "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient(Ip, 21)) return ftp;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            ftp.Dispose();
-            throw new TimeoutException("no FTP on " + Ip);
+            return StandIn.Ftp(root, "root", "root", Ip);
         }
 
         private static mainForm ActiveForm()

@@ -17,20 +17,7 @@ namespace valbeNex.Tests
         /// <summary>Debian's pyftpdlib on 127.0.0.12:21 serving root as root/root.</summary>
         private static StandIn Ftp(string root)
         {
-            StandIn ftp = new StandIn(StandIn.Python3, "-m pyftpdlib -i " + Ip + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient(Ip, 21)) return ftp;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            ftp.Dispose();
-            throw new TimeoutException("no FTP stand-in on " + Ip);
+            return StandIn.Ftp(root, "root", "root", Ip);
         }
 
         /// <summary>A Linux profile's config keys as activation stores them, pointed at the stand-in.</summary>

@@ -212,25 +212,38 @@ namespace valbeNex.Tests
         private static string CloseNextMessageBox(Action action)
         {
             string text = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
+            // The box runs its own modal loop on this thread; another thread finds it and has it
+            // closed on its own thread.
+            Thread closer = new Thread(delegate ()
             {
-                foreach (Form open in Application.OpenForms)
+                for (int i = 0; i < 100 && text == null; i++)
                 {
-                    if (open.GetType().Name != "MessageBoxForm") continue;
-                    text = open.Text;
-                    foreach (System.Reflection.FieldInfo f in open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
-                        if (f.FieldType == typeof(string)) text += "\n" + f.GetValue(open);
-                    open.Close();
-                    timer.Stop();
-                    return;
+                    Thread.Sleep(100);
+                    Form box = null;
+                    try
+                    {
+                        foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                            if (open.GetType().Name == "MessageBoxForm") box = open;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        continue;
+                    }
+                    if (box == null) continue;
+                    box.Invoke(new MethodInvoker(delegate
+                    {
+                        string found = box.Text;
+                        foreach (System.Reflection.FieldInfo f in box.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                            if (f.FieldType == typeof(string)) found += "\n" + f.GetValue(box);
+                        box.Close();
+                        text = found;
+                    }));
                 }
-            };
-            timer.Start();
+            });
+            closer.IsBackground = true;
+            closer.Start();
             action();
-            timer.Stop();
-            timer.Dispose();
+            closer.Join(11000);
             Assert.NotNull(text);
             return text;
         }

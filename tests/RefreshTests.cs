@@ -19,20 +19,7 @@ namespace valbeNex.Tests
 
         private static StandIn BoxFtp(string root)
         {
-            StandIn ftp = new StandIn(StandIn.Python3, "-m pyftpdlib -i " + BoxIp + " -p 21 -w -u root -P root -d \"" + root + "\"", 0);
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient(BoxIp, 21)) return ftp;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            ftp.Dispose();
-            throw new TimeoutException("no FTP on " + BoxIp);
+            return StandIn.Ftp(root, "root", "root", BoxIp);
         }
 
         /// <summary>A form with an active Linux profile "test" on the stand-in box.</summary>

@@ -47,6 +47,9 @@ namespace valbeNex.Tests
 
         public void Dispose()
         {
+            // Windows a test left open (alerts, dialogs) would lie over the next test's window.
+            foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                open.Dispose();
             Environment.CurrentDirectory = oldDirectory;
             try { Directory.Delete(Path, true); } catch (IOException) { }
         }

@@ -11,20 +11,17 @@ namespace valbeNex
     {
         /// <summary>
         /// Brings the box's peer statistics (/tmp/share.stat, one line a peer: address, connected,
-        /// hello on/off/re, inet up/down and the ECM figures D1..D8, split by ";") into
-        /// statistics/share.stat and lists them in lstStatInfo, one row a peer.
+        /// hello on/off/re, inet up/down and the ECM figures D1..D8, split by ";") into temp/ and
+        /// lists them in lstStatInfo, one row a peer.
         /// </summary>
         private void loadStatInfo()
         {
-            string file = "statistics/share.stat";
-            if (!GetBoxFile(file, "tmp/share.stat")) return;
+            if (!GetShareFile("share.stat")) return;
 
             lstStatInfo.BeginUpdate();
             lstStatInfo.Items.Clear();
-            foreach (string okl in getFileContent(file).Split('\n'))
+            foreach (string line in ReadShareLines("temp/share.stat"))
             {
-                string line = okl.Trim();
-                if (line == "" || line.StartsWith("#")) continue;
                 string[] parts = line.Split(';');
                 string[] row = new string[16];
                 row[0] = "";
@@ -34,22 +31,6 @@ namespace valbeNex
             setListColor(lstStatInfo);
             lstStatInfo.EndUpdate();
             firstAtStatInfo = false;
-        }
-        /// <summary>
-        /// Copies a file of the running box into the local file: by FTP in Linux mode, from the
-        /// local PRIRARO folder in Windows mode. False when it could not be had.
-        /// </summary>
-        private bool GetBoxFile(string localFile, string boxFile)
-        {
-            if (linuxMode) return FTPDownload(localFile, boxFile);
-            string path = Path.Combine(Path.GetDirectoryName(config["winPriraroCfg"].ToString()), Path.GetFileName(boxFile));
-            if (!File.Exists(path))
-            {
-                MessageBox.Show("The \"" + path + "\" file not found!", "PRIRARO Manager: Error!");
-                return false;
-            }
-            File.Copy(path, localFile, true);
-            return true;
         }
         /// <summary>
         /// Reads the ecm and pid info files that cmbEcmPid names ("ecm1/pid1" reads ecm1.info and
@@ -66,9 +47,9 @@ namespace valbeNex
             }
             string[] names = ecmpid.Split('/');
             string ecm = "", pid = "";
-            if (GetBoxFile("temp/" + names[0] + ".info", "tmp/" + names[0] + ".info"))
+            if (GetShareFile(names[0] + ".info"))
                 ecm = getFileContent("temp/" + names[0] + ".info").Trim();
-            if (names.Length > 1 && GetBoxFile("temp/" + names[1] + ".info", "tmp/" + names[1] + ".info"))
+            if (names.Length > 1 && GetShareFile(names[1] + ".info"))
                 pid = getFileContent("temp/" + names[1] + ".info").Trim();
             ShowDecode(ecm, pid);
         }
@@ -97,15 +78,16 @@ namespace valbeNex
         }
         private void cmbEcmPid_SelectedIndexChanged(object sender, EventArgs e)
         {
-            AddConfig("ini_ecmpid", cmbEcmPid.Text);
             SaveIniValue("ecmpid", cmbEcmPid.Text);
             btnDecodeReload_Click(sender, e);
         }
         /// <summary>
-        /// Writes key=value into settings.ini in place of the key's line, keeping the other lines.
+        /// Writes key=value into settings.ini in place of the key's line, keeping the other lines,
+        /// and into config as ini_key.
         /// </summary>
-        private void SaveIniValue(string key, string value)
+        internal void SaveIniValue(string key, string value)
         {
+            AddConfig("ini_" + key, value);
             string text = "";
             bool saved = false;
             foreach (string okl in getFileContent(config["ini"].ToString()).Trim().Split('\n'))

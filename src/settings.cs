@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace valbeNex
@@ -199,26 +198,7 @@ namespace valbeNex
                 new string[] { "ecmpid", cmbEcmPid.Text },
                 new string[] { "language", cmbLanguage.Text } };
 
-            string c_cont = mf.getFileContent(mf.Config["ini"].ToString()).Trim();
-            string[] arr = c_cont.Split("\n".ToCharArray());
-            string str = "";
-            foreach (string line in arr)
-            {
-                string rLine = line.Trim();
-                bool option = false;
-                foreach (string[] opt in options)
-                    if (rLine.Split('=')[0].Trim() == opt[0]) option = true;
-                if (!option && rLine != "") str += rLine + "\r\n";
-            }
-            foreach (string[] opt in options)
-            {
-                str += opt[0] + "=" + opt[1] + "\r\n";
-                mf.Config["ini_" + opt[0]] = opt[1];
-            }
-
-            TextWriter writer = new StreamWriter(mf.Config["ini"].ToString());
-            writer.Write(str.Trim());
-            writer.Close();
+            foreach (string[] opt in options) mf.SaveIniValue(opt[0], opt[1]);
             Close();
         }
 

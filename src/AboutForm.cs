@@ -113,7 +113,7 @@ namespace valbeNex
         {
             try
             {
-                System.Diagnostics.Process.Start(lnkHomepage.Text);
+                mainForm.OpenPage(lnkHomepage.Text);
             }
             catch (Exception)
             {

@@ -456,8 +456,8 @@ namespace valbeNex
 		/// </summary>
 		private void ChangeResultsThread()
 		{
+			lstResults.BeginUpdate();
 			lstResults.Items.Clear();
-			lstResults.Visible = false;
 			
 			/*
 			* Search criteria is built from the contents of four comboboxes	*/
@@ -518,7 +518,7 @@ namespace valbeNex
 					lstResults.Items.Add(new ListViewItem(arr));
 				}
 			}
-			lstResults.Visible = true;
+			lstResults.EndUpdate();
 		}
 		#endregion
 		#region static members

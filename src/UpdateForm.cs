@@ -83,7 +83,7 @@ namespace valbeNex
             }
             else
             {
-                lblPriraro.Text = "PRIRARO " + thisPriraro + " is up to date: no newer version.";
+                lblPriraro.Text = thisPriraro + " is up to date: no newer version.";
             }
         }
 

@@ -282,9 +282,8 @@ namespace valbeNex
 
         /// <summary>
         /// The alerts file holds blocks that begin with "Profile=name". The lines after the current
-        /// profile's header, up to the next "Profile=" line, become the alert keys. StartsWith is
-        /// used to match the header, so profile "Box" also matches the header "Profile=Box2". When
-        /// no profile is active, the existing list is left unchanged.
+        /// profile's header (the whole line), up to the next "Profile=" line, become the alert keys.
+        /// When no profile is active, the existing list is left unchanged.
         /// </summary>
         private void InsertAlerts()
         {
@@ -311,7 +310,7 @@ namespace valbeNex
                 }
                 else
                 {
-                    if (line.StartsWith(token)) activate = true;
+                    if (line == token) activate = true;
                 }
             }
         }

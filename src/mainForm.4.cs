@@ -21,7 +21,7 @@ namespace valbeNex
         #region events
         private void openTelnetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("telnet", config["ipAddress"].ToString());
+            System.Diagnostics.Process.Start("telnet", config["ipAddress"].ToString() + " " + config["portTelnet"].ToString());
         }
         private void historyToolStripMenuItem2_Click(object sender, EventArgs e)
         {

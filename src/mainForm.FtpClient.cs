@@ -509,6 +509,15 @@ namespace valbeNex
         }
 
         /// <summary>
+        /// Opens a web page: the desktop's opener (xdg-open) on Unix, the shell elsewhere.
+        /// </summary>
+        internal static void OpenPage(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "\"" + url + "\"");
+            else System.Diagnostics.Process.Start(url);
+        }
+
+        /// <summary>
         /// Downloads the selected box file to config "ftpclient_temp" and opens it. For edit, each
         /// later save of that file is uploaded back until another file is viewed or edited.
         /// </summary>

@@ -295,7 +295,7 @@ namespace valbeNex
             if (page.IndexOf("://") < 0) page = "http://" + page;
             try
             {
-                System.Diagnostics.Process.Start(page);
+                OpenPage(page);
             }
             catch (Exception exp)
             {

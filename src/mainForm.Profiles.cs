@@ -68,8 +68,9 @@ namespace valbeNex
                 AddConfig("add.data", Path.Combine(folder, "add.data"));
             }
             nl.SetAuth(newCSsendAuth);
-            // The Config Files panel loads the files of the new profile on its next visit.
+            // The Config Files and Stat.Info panels load the files of the new profile on their next visit.
             firstConfig = true;
+            firstAtStatInfo = true;
 
             panelMainMenu.Enabled = true;
             pagesToolStripMenuItem.Enabled = true;

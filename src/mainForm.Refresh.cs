@@ -741,7 +741,7 @@ namespace valbeNex
             if (url == null || url.ToString() == "") return;
             try
             {
-                System.Diagnostics.Process.Start(url.ToString());
+                OpenPage(url.ToString());
             }
             catch (Exception exp)
             {

@@ -39,7 +39,7 @@ namespace valbeNex
         private void btnDecodeReload_Click(object sender, EventArgs e)
         {
             string ecmpid = config["ini_ecmpid"].ToString();
-            if (cmbEcmPid.SelectedIndex < 0 && cmbEcmPid.Items.Contains(ecmpid))
+            if (!Equals(cmbEcmPid.SelectedItem, ecmpid) && cmbEcmPid.Items.Contains(ecmpid))
             {
                 // Showing the kept choice reloads through cmbEcmPid_SelectedIndexChanged.
                 cmbEcmPid.SelectedItem = ecmpid;

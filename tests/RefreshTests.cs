@@ -206,7 +206,7 @@ namespace valbeNex.Tests
             using (WorkFolder work = new WorkFolder())
             using (StandIn ftp = BoxFtp(StandIn.CopyBox(work.File("box"))))
             {
-                File.WriteAllText(work.File("settings/alerts.txt"), "Profile=test\r\ndelta.example.net\r\nalpha.example.net\r\nProfile=other\r\nbeta.example.net\r\n");
+                File.WriteAllText(work.File("settings/alerts.txt"), "Profile=test2\r\nalpha.example.net\r\nProfile=test\r\ndelta.example.net\r\nalpha.example.net\r\nProfile=other\r\nbeta.example.net\r\n");
                 using (mainForm form = ActiveForm())
                 {
                     form.RefreshInformation();

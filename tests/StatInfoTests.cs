@@ -29,18 +29,30 @@ namespace valbeNex.Tests
         {
             using (WorkFolder work = new WorkFolder())
             using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root", "127.0.0.6"))
-            using (mainForm form = Open())
             {
-                Priv.Click(form, "btnStatInfo_Click");
-                ListView list = Priv.Get<ListView>(form, "lstStatInfo");
-                Assert.Equal(4, list.Items.Count);
-                Assert.Equal(new[] { "", "alpha.example.net", "2026-12-01 10:00:00", "120", "3", "1", "98%", "2%", "40" },
-                    new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 }.Select(i => list.Items[0].SubItems[i].Text));
-                Assert.False(Priv.Get<bool>(form, "firstAtStatInfo"));
+                File.WriteAllText(work.File("settings/profiles.txt"), "name:Other\r\ntype:Linux/Remote (dreambox)\r\nip:127.0.0.6\r\nftpuser:root\r\n"
+                    + "ftppass:root\r\nportftp:21\r\nporttel:23\r\npathmbox:/usr/bin/priraro\r\npathconf:/usr/keys/priraro.cfg\r\n[endprofile]\r\n");
+                using (mainForm form = Open())
+                {
+                    Priv.Click(form, "btnStatInfo_Click");
+                    ListView list = Priv.Get<ListView>(form, "lstStatInfo");
+                    Assert.Equal(4, list.Items.Count);
+                    Assert.Equal(new[] { "", "alpha.example.net", "2026-12-01 10:00:00", "120", "3", "1", "98%", "2%", "40" },
+                        new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 }.Select(i => list.Items[0].SubItems[i].Text));
+                    Assert.False(Priv.Get<bool>(form, "firstAtStatInfo"));
 
-                Priv.Call(form, "lstStatInfo_OnColumnClick", list, new ColumnClickEventArgs(3));
-                Assert.Equal("delta.example.net", list.Items[0].SubItems[1].Text);
-                Assert.Equal("gamma.example.net", list.Items[3].SubItems[1].Text);
+                    Priv.Call(form, "lstStatInfo_OnColumnClick", list, new ColumnClickEventArgs(3));
+                    Assert.Equal("delta.example.net", list.Items[0].SubItems[1].Text);
+                    Assert.Equal("gamma.example.net", list.Items[3].SubItems[1].Text);
+
+                    // Activating another profile lists its box's statistics at the next visit.
+                    File.WriteAllText(work.File("box/tmp/share.stat"), "omega.example.net;2026-12-05 09:00:00;7;0;0;100%;0%;1\n");
+                    Priv.Get<ComboBox>(form, "cmbProfiles").Text = "Other";
+                    Priv.Click(form, "btnLoadProfileInfo_Click");
+                    Priv.Click(form, "btnActivateProfile_Click");
+                    Priv.Click(form, "btnStatInfo_Click");
+                    Assert.Equal("omega.example.net", ((ListViewItem)Assert.Single(list.Items)).SubItems[1].Text);
+                }
             }
         }
 

@@ -5,12 +5,16 @@
 cd "$(dirname "$0")"
 dotnet build -nologo -v q valbeNex.Tests.csproj || exit 1
 status=0; passed=0; failed=0
+log=$(mktemp); trap 'rm -f "$log"' EXIT
 for class in $(grep -ho "public class [A-Za-z]*Tests" *.cs | awk '{print $3}' | sort); do
   for try in 1 2; do
-    # A test host that died leaves its stand-ins running on their ports.
-    pkill -f -- "-m pyftpdlib" 2>/dev/null; pkill -f "stubs/[a-z_]*[.]py" 2>/dev/null
-    out=$(dotnet test --no-build --blame-hang-timeout 2m --filter "FullyQualifiedName~valbeNex.Tests.$class." valbeNex.Tests.csproj 2>&1)
-    rc=$?
+    # The test host runs in a process group of its own; ending that group by its id ends the
+    # stand-ins that a test host which died left running on their ports.
+    setsid dotnet test --no-build --blame-hang-timeout 2m --filter "FullyQualifiedName~valbeNex.Tests.$class." valbeNex.Tests.csproj >"$log" 2>&1 &
+    group=$!
+    wait $group; rc=$?
+    kill -- -$group 2>/dev/null
+    out=$(cat "$log")
     echo "$out" | grep -E "^\s+Failed |Error Message|Passed!|Failed!|aborted" | head -20
     [ $rc -eq 0 ] && break
     echo "$class failed (try $try)"

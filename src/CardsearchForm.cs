@@ -456,6 +456,12 @@ namespace valbeNex
 		/// </summary>
 		private void ChangeResultsThread()
 		{
+			// The lists belong to the form's thread; a list changed from this one can break its painting.
+			if (InvokeRequired)
+			{
+				Invoke(new ThreadStart(ChangeResultsThread));
+				return;
+			}
 			lstResults.BeginUpdate();
 			lstResults.Items.Clear();
 			

@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 namespace valbeNex
 {
@@ -10,6 +11,7 @@ namespace valbeNex
 	{
 		string application;
 		string executionListFile;
+		string passwordFile;
 
 		bool enabled;
 		Queue commands;
@@ -22,6 +24,7 @@ namespace valbeNex
 			// - set application to call
 			application 			= @"settings\putty_ssh.exe";
 			executionListFile = @"temp\commandlist.txt";
+			passwordFile = @"temp\sshpassword.txt";
 
 			// - if application is not found set this execution class inactive
 			enabled = true;
@@ -89,8 +92,11 @@ namespace valbeNex
 			{	tw.WriteLine(commands.Dequeue().ToString().Trim());	}
 			tw.Close();
 
+			// The password goes to the client in a file (-pwfile, its first line), not on the
+			// command line that every user of the machine can list; the file goes when the client ends.
+			File.WriteAllText(passwordFile, password + "\n");
 			// - PARAMS-------------------------
-			string args = "-ssh -l " + QuoteArgument(username) + " " + QuoteArgument(host) + ":" + QuoteArgument(port) + " -pw " + QuoteArgument(password) + " -m " + QuoteArgument(executionListFile);
+			string args = "-ssh -l " + QuoteArgument(username) + " " + QuoteArgument(host) + ":" + QuoteArgument(port) + " -pwfile " + QuoteArgument(passwordFile) + " -m " + QuoteArgument(executionListFile);
 			// ---------------------------------
 			
 			ProcessStartInfo psi = new ProcessStartInfo(application, args);
@@ -100,6 +106,8 @@ namespace valbeNex
 			
 			// - execute putty-ssh
 			Process p = Process.Start(psi);
+			p.EnableRaisingEvents = true;
+			p.Exited += delegate { File.Delete(passwordFile); };
 		}
 
 		public string GetPuttyName()
@@ -119,12 +127,11 @@ namespace valbeNex
 		{
 			if (value == null)
 				value = "";
-			// Quotes and backslashes are doubled before a quote so the receiving program unescapes
-			// them back, e.g. a\"b becomes a\\\"b.
-			string escaped = value.Replace("\\\"", "\\\\\"").Replace("\"", "\\\"");
-			// A trailing backslash would escape the closing quote, so it is doubled.
-			if (escaped.EndsWith("\\"))
-				escaped += "\\";
+			// Each run of backslashes before a quote is doubled and the quote escaped, so the
+			// receiving program unescapes them back, e.g. a\"b becomes a\\\"b.
+			string escaped = Regex.Replace(value, "(\\\\*)\"", "$1$1\\\"");
+			// A trailing run of backslashes would escape the closing quote, so it is doubled.
+			escaped = Regex.Replace(escaped, "(\\\\+)$", "$1$1");
 			return "\"" + escaped + "\"";
 		}
 	}

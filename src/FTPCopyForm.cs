@@ -257,7 +257,15 @@ namespace valbeNex {
 		}
 
 		private void AddLog(string text) {
-			txtLog.AppendText(text);
+			OnUi(delegate { txtLog.AppendText(text); });
+		}
+		/// <summary>
+		/// The copy runs on a worker thread; the form's controls are written on the thread that
+		/// owns them.
+		/// </summary>
+		private void OnUi(MethodInvoker work) {
+			if (InvokeRequired) Invoke(work);
+			else work();
 		}
 		/// <summary>
 		/// Both sides get a trailing directory separator, so root "C:\m\" does not match "C:\m2\x", while a
@@ -365,10 +373,12 @@ namespace valbeNex {
 			}
 			if (mf.interrupt) { AbortProcess(); return; }
 
-			barTotal.Minimum	= 0;
-			barTotal.Maximum	= 100;
-			barCurrent.Minimum	= 0;
-			barCurrent.Maximum	= 100;
+			OnUi(delegate {
+				barTotal.Minimum	= 0;
+				barTotal.Maximum	= 100;
+				barCurrent.Minimum	= 0;
+				barCurrent.Maximum	= 100;
+			});
 
 			AddLog("Create folders...");
 			if (upload) {
@@ -424,17 +434,19 @@ namespace valbeNex {
 						// pumps messages until a button clears waiting.
 						if (fList.ContainsKey(ldirectory.ToUpper())) {
 							if (!flagSkip && !flagOverwrite) {
-								pnlFileExists.Visible	= true;
 								// Paths of 60 chars or more show the first 27 and the last 27
 								// chars around " ... ".
-								lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+								OnUi(delegate {
+									pnlFileExists.Visible	= true;
+									lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+								});
 								waiting					= true;
 								while (waiting) {
 									System.Threading.Thread.Sleep(100);
 									Application.DoEvents();
 									if (mf.interrupt) { AbortProcess(); return; }
 								}
-								pnlFileExists.Visible	= false;
+								OnUi(delegate { pnlFileExists.Visible	= false; });
 
 								if (action=="s") go		= false;
 							} else {
@@ -450,7 +462,7 @@ namespace valbeNex {
 						// Skipped files still count, so the bar ends at 100. For example, 30 of
 						// 120 bytes gives 25. A total of zero shows 100.
 						uploadSize	+= Convert.ToUInt64(temp[1]);
-						barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100;
+						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100; });
 					}
 				}
 			} else {
@@ -472,15 +484,17 @@ namespace valbeNex {
 						bool go		= IsInsideLocal(ldirectory);
 						if (go && File.Exists(ldirectory)) {
 							if (!flagSkip && !flagOverwrite) {
-								pnlFileExists.Visible	= true;
-								lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+								OnUi(delegate {
+									pnlFileExists.Visible	= true;
+									lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+								});
 								waiting					= true;
 								while (waiting) {
 									System.Threading.Thread.Sleep(100);
 									Application.DoEvents();
 									if (mf.interrupt) { AbortProcess(); return; }
 								}
-								pnlFileExists.Visible	= false;
+								OnUi(delegate { pnlFileExists.Visible	= false; });
 
 								if (action=="s") go		= false;
 							} else {
@@ -494,7 +508,7 @@ namespace valbeNex {
 						if (mf.interrupt) { AbortProcess(); return; }
 
 						uploadSize	+= Convert.ToUInt64(temp[1]);
-						barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100;
+						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100; });
 					}
 				}
 			}
@@ -503,7 +517,7 @@ namespace valbeNex {
 		}
 		private void AbortProcess() {
 			mf.EnableFtpClient();
-			Close();
+			OnUi(delegate { Close(); });
 		}
 		/// <summary>
 		/// Returns null when no folder is selected. Every caller checks for null.

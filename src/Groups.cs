@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 using System.Collections;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace valbeNex
 {
@@ -390,7 +392,9 @@ namespace valbeNex
 			mf = parent;
 			fileName = filePath;
 			myAddress = address;
-			myPassword = password;
+			// The peer's block in the groups file is named by a hash of the password (salted with the
+			// address), never by the password.
+			myPassword = BitConverter.ToString(new Rfc2898DeriveBytes(password ?? "", Encoding.UTF8.GetBytes("groups file/" + address), 10000).GetBytes(20)).Replace("-", "");
 			shOnl = shareOnl;
 			if( initForm)
 			{

@@ -27,7 +27,8 @@ namespace valbeNex
 		private IPEndPoint ipPoint;
 		private Thread newCsLogThread;
 		private SortedList tableChannelInfo = new SortedList();
-		private Queue newcsCommands = new Queue(10);
+		// Filled on the window's thread and emptied on the worker's.
+		private Queue newcsCommands = Queue.Synchronized(new Queue(10));
 
 		public NewCsLogger(RichTextBox _rtb, Button _start, Button _stop)
 		{
@@ -115,6 +116,7 @@ namespace valbeNex
 			catch (SocketException se)
 			{
 				logEnable = false;
+				serverNewCS.Close();
 				OnUi(delegate
 				{
 					rtb.AppendText("Connection error: " + se.Message + "\r\n");
@@ -138,6 +140,7 @@ namespace valbeNex
 			catch (SocketException se)
 			{
 				logEnable = false;
+				serverNewCS.Close();
 				OnUi(delegate
 				{
 					rtb.SelectionColor = Color.Red;
@@ -157,18 +160,21 @@ namespace valbeNex
 				if(newcsCommands.Count > 0)
 				{
 					log = Encoding.ASCII.GetBytes(newcsCommands.Dequeue().ToString() + '\n');
-					serverNewCS.Send(log, log.Length, SocketFlags.None);
+					// A dropped connection ends the logging as Stop does.
+					try { serverNewCS.Send(log, log.Length, SocketFlags.None); }
+					catch (SocketException) { logEnable = false; }
 				}
 				Thread.Sleep(500);
 			}
+			newCSlogReader.Abort();
+			Thread.Sleep(100);
+			// Closed before Start is enabled again, so a new start's socket is never the one closed here.
+			serverNewCS.Close();
 			OnUi(delegate
 			{
 				btnStart.Enabled = true;
 				btnStop.Enabled = false;
 			});
-			newCSlogReader.Abort();
-			Thread.Sleep(100);
-			serverNewCS.Close();
 		}
 		/// <summary>
 		/// Listens the newcs trace output and fills the richtextbox with data.
@@ -188,7 +194,10 @@ namespace valbeNex
 			});
 			while(logEnable)
 			{
-				len = serverNewCS.Receive(log);
+				try { len = serverNewCS.Receive(log); }
+				catch (SocketException) { len = 0; }
+				// No bytes: the console has closed the connection, and the logging ends as Stop does.
+				if (len == 0) { logEnable = false; break; }
 				str = Encoding.ASCII.GetString(log,0,len);
 				
 				buffer += str;

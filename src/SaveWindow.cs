@@ -29,6 +29,8 @@ namespace valbeNex
 			pause = 0;
 			if(!inLoop)
 			{
+				// Set here, not only in the thread, so a second call before it starts makes no second thread.
+				inLoop = true;
 				Thread t = new Thread(new ThreadStart(SaveProcess));
 				t.IsBackground = true;
 				t.Priority = ThreadPriority.Lowest;

@@ -52,6 +52,8 @@ namespace valbeNex {
       try {
         ip = new IPEndPoint(IPAddress.Parse(host), port);
         sock = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+        // A box that never shows the prompt it waits for ends the login with an error.
+        sock.ReceiveTimeout = 10000;
         sock.Connect(ip);
         while (thisLoop) {
           str = GetReceive();
@@ -67,7 +69,7 @@ namespace valbeNex {
           } 
           if (str.IndexOf("Login incorrect") >= 0) {
             MessageBox.Show("Telnet connection error!\r\nInvalid telnet user and/or password!");
-            Close();
+            sock.Close();
             return;
           }
           if (str.IndexOf(user + "@") >= 0) thisLoop = false;
@@ -76,7 +78,9 @@ namespace valbeNex {
           else if (str.IndexOf("~ >") >= 0) thisLoop = false;
         }
         connected = true;
-      } catch (SocketException err) {
+      } catch (Exception err) when (err is SocketException || err is FormatException) {
+        // A host that is no IP address gives the FormatException.
+        if (sock != null) sock.Close();
         MessageBox.Show("Telnet connection error!\r\n" + err.Message);
       }
     }
@@ -91,6 +95,8 @@ namespace valbeNex {
     public string GetReceive() {
       Byte[] bytesReceived = new Byte[1024];
       int bytes = sock.Receive(bytesReceived);
+      // No bytes: the box has closed the connection.
+      if (bytes == 0) throw new SocketException((int)SocketError.ConnectionReset);
       string str = Encoding.Default.GetString(bytesReceived, 0, bytes);
       return str;
     }

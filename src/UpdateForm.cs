@@ -44,7 +44,7 @@ namespace valbeNex
             bool newManager = false;
             try
             {
-                newManager = float.Parse(netManager == "" ? "0" : netManager) > float.Parse(version);
+                newManager = float.Parse(netManager == "" ? "0" : netManager, System.Globalization.CultureInfo.InvariantCulture) > float.Parse(version, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {

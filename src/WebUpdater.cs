@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
+using System.Globalization;
 
 namespace valbeNex {
   class WebUpdater {
@@ -47,10 +48,11 @@ namespace valbeNex {
           updateAvailable = true;
       }
       if (managerVersion) {
-        float thisVer = float.Parse(thisVersion);
+        // Versions are written with a dot, whatever the machine's culture.
+        float thisVer = float.Parse(thisVersion, CultureInfo.InvariantCulture);
         vFile = GetOptionValue("manager", vFile).Trim();
         if (vFile == "") vFile = "0";
-        float netVer = float.Parse(vFile);
+        float netVer = float.Parse(vFile, CultureInfo.InvariantCulture);
         if (netVer  > thisVer)
           updateAvailable = true;
       }
@@ -101,8 +103,9 @@ namespace valbeNex {
       if (name != "") {
         string[] strNum = name.Split(' ');
         float[] fNum = new float[2];
-        fNum[0] = strNum.Length > 0 ? float.Parse(strNum[0]) : 0;
-        fNum[1] = strNum.Length > 1 ? float.Parse(strNum[1]) : 0;
+        // A part that is no number, such as "1.2.3", counts as 0, as a missing one does.
+        if (strNum.Length > 0) float.TryParse(strNum[0], NumberStyles.Float, CultureInfo.InvariantCulture, out fNum[0]);
+        if (strNum.Length > 1) float.TryParse(strNum[1], NumberStyles.Float, CultureInfo.InvariantCulture, out fNum[1]);
         return fNum;
       } else {
         float[] fNum = new float[2];
@@ -128,23 +131,28 @@ namespace valbeNex {
 
     public string DownloadFile(string fileurl, string localFile, ref ProgressBar pb, ref Label fileInfo) {
       string dfstr = "";
+      Stream stream = null;
+      FileStream fs = null;
       try {
         WebRequest req = WebRequest.Create(fileurl + fileSufix);
         req.Timeout = 10000;
         WebResponse response = req.GetResponse();
-        Stream stream = response.GetResponseStream();
+        stream = response.GetResponseStream();
 
         int total = 0;
         Byte[] buffer = new Byte[1024];
+        // The decoder keeps a character whose bytes are split between two reads.
+        Decoder utf8 = Encoding.UTF8.GetDecoder();
+        char[] chars = new char[Encoding.UTF8.GetMaxCharCount(buffer.Length)];
         if (pb != null) {
           pb.Value = 0;
-          pb.Maximum = (int)response.ContentLength;
+          // A response without a length (ContentLength -1) leaves the bar at 0.
+          pb.Maximum = (int)Math.Max(response.ContentLength, 0);
         }
         if (fileInfo != null) {
           fileInfo.Text = localFile + " (" + (int)response.ContentLength / 1024 + " KB)";
           Application.DoEvents();
         }
-        FileStream fs = null;
         if (downloadsFolder != "" && localFile.Trim() != "") {
           if (!Directory.Exists(downloadsFolder)) Directory.CreateDirectory(downloadsFolder);
           fs = new FileStream(Path.Combine(downloadsFolder, localFile), System.IO.FileMode.Create);
@@ -152,13 +160,13 @@ namespace valbeNex {
 
         while ((bytes = stream.Read(buffer, 0, buffer.Length)) != 0) {
           if (localFile == "") {
-            dfstr += System.Text.Encoding.UTF8.GetString(buffer, 0, bytes);
+            dfstr += new string(chars, 0, utf8.GetChars(buffer, 0, bytes, chars, 0));
 
           } else if (downloadsFolder != "" && localFile.Trim() != "") {
             fs.Write(buffer, 0, bytes);
             if (pb != null) {
               total += bytes;
-              pb.Value = total;
+              pb.Value = Math.Min(total, pb.Maximum);
             }
           }
         }
@@ -169,6 +177,8 @@ namespace valbeNex {
         }
         
       } catch (Exception) {
+        if (fs != null) fs.Close();
+        if (stream != null) stream.Close();
         if(localFile!="") errorStr = "File download error!";
       }
       return dfstr;

@@ -440,7 +440,7 @@ namespace valbeNex
 
                 string key = parts[0].Trim();
                 string val = parts[1].Trim();
-                string[] splitTEXT = val.Split(' ');
+                string[] splitTEXT = val.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < splitTEXT.Length; i++)
                     if (key.IndexOf(splitTEXT[i].Trim()) >= 0) val = val.Replace(splitTEXT[i], "");
                 val = val.Trim();
@@ -634,6 +634,7 @@ namespace valbeNex
             {
                 retryNum++;
                 retry = false;
+                FileStream output = null;
 
                 try
                 {
@@ -662,13 +663,16 @@ namespace valbeNex
 
                     if (bar != null)
                     {
-                        bar.Minimum = 0;
-                        bar.Value = 0;
-                        bar.Maximum = 200;
+                        FtpInvoke(delegate
+                        {
+                            bar.Minimum = 0;
+                            bar.Value = 0;
+                            bar.Maximum = 200;
+                        });
                     }
                     if (download)
                     {
-                        FileStream output = new FileStream(filePath, FileMode.Create);
+                        output = new FileStream(filePath, FileMode.Create);
 
                         bytesRead = input.Read(buffer, 0, buffInt);
 
@@ -688,10 +692,10 @@ namespace valbeNex
                                 bytesRead = input.Read(buffer, 0, buffInt);
                                 // part counts the bytes of the next read rather than the one just
                                 // written. It reaches the full size only when the last, zero-byte
-                                // read happens. If ContentLength is -1 or 0, the computed value is
-                                // out of range.
+                                // read happens. A server that gives no size (ContentLength -1)
+                                // leaves the bar at 0.
                                 part += bytesRead;
-                                bar.Value = (int)Math.Round(part * 200f / (float)fileSize);
+                                if (fileSize > 0) FtpInvoke(delegate { bar.Value = (int)Math.Round(part * 200f / (float)fileSize); });
                             }
                         }
                         output.Close();
@@ -704,6 +708,7 @@ namespace valbeNex
                 }
                 catch (Exception exp)
                 {
+                    if (output != null) output.Close();
                     error = exp.Message;
                     if (checkError(error, "(500)") && retryNum < 5)
                     {
@@ -750,6 +755,7 @@ namespace valbeNex
             {
                 retry = false;
                 retryNum++;
+                FileStream stream = null;
 
                 try
                 {
@@ -762,7 +768,7 @@ namespace valbeNex
                     request.UseBinary = true;
                     request.KeepAlive = false;
 
-                    FileStream stream = File.OpenRead(tempFile);
+                    stream = File.OpenRead(tempFile);
                     byte[] buffer = new byte[stream.Length];
                     stream.Read(buffer, 0, buffer.Length);
                     stream.Close();
@@ -777,9 +783,12 @@ namespace valbeNex
                     {
                         int filePartSize = 1024;
                         long blocks = (long)Math.Ceiling(((float)buffer.Length / (float)filePartSize));
-                        bar.Minimum = 0;
-                        bar.Value = 0;
-                        bar.Maximum = (int)blocks;
+                        FtpInvoke(delegate
+                        {
+                            bar.Minimum = 0;
+                            bar.Value = 0;
+                            bar.Maximum = (int)blocks;
+                        });
                         // interrupt is cleared at the start so that a stale request from an
                         // earlier upload does not stop this one. Another thread can set it to end
                         // the upload early, and the partial upload is then closed and kept.
@@ -796,7 +805,7 @@ namespace valbeNex
                             else
                             {
                                 reqStream.Write(buffer_part, 0, zisize);
-                                bar.Value = z;
+                                FtpInvoke(delegate { bar.Value = z; });
                             }
                         }
                     }
@@ -821,6 +830,7 @@ namespace valbeNex
                 }
                 catch (Exception exp)
                 {
+                    if (stream != null) stream.Close();
                     if (checkError(exp.Message, "(500)") && retryNum < 5)
                     {
                         Thread.Sleep(100);
@@ -968,12 +978,12 @@ namespace valbeNex
                             result_text.Append("\n");
                             line = reader.ReadLine();
                         }
+                        reader.Close();
+                        response.Close();
+
                         // This drops the trailing newline. If the listing is empty, LastIndexOf
                         // returns -1, Remove throws, and the result is null.
                         result_text.Remove(result_text.ToString().LastIndexOf('\n'), 1);
-
-                        reader.Close();
-                        response.Close();
 
                         result = result_text.ToString().Split('\n');
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
@@ -60,6 +61,21 @@ namespace valbeNex.Tests
                     Assert.Equal(bar.Maximum, bar.Value);
                     Assert.Equal(File.ReadAllBytes(work.File("host/valbeNex-update.bin")), File.ReadAllBytes(work.File("downloads/valbeNex-update.bin")));
                     Assert.StartsWith("valbeNex-update.bin (", Priv.Get<Label>(form, "lblFile").Text);
+                }
+                // Read with a dot under a decimal-comma culture (1.8 > 1.73); a PRIRARO version of
+                // three parts counts as not known.
+                File.WriteAllText(work.File("host/updates.txt"), File.ReadAllText(work.File("host/updates.txt")).Replace("1.74", "1.8").Replace("priraro=1.20", "priraro=1.2.3"));
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    Assert.Equal("Updates found!", StartCheck(Host));
+                    using (UpdateForm form = new UpdateForm(Host, "updates.txt", "1.73"))
+                        Assert.Contains("1.8 is available", Priv.Get<Label>(form, "lblManager").Text);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
                 }
                 using (mainForm main = new mainForm())
                 using (CompatibleForm boxes = new CompatibleForm(main, Host))

@@ -126,7 +126,11 @@ namespace valbeNex.Tests
                 string up = Directory.CreateDirectory(work.File("local/up/sub")).Parent.FullName;
                 File.WriteAllText(Path.Combine(up, "a.txt"), "alpha");
                 File.WriteAllText(Path.Combine(up, "b.txt"), "beta");
-                File.WriteAllText(Path.Combine(up, "sub", "c.txt"), "gamma");
+                // More than one read of 4096 bytes, from a server that gives no size.
+                string gamma = "gamma" + new string('g', 5000);
+                File.WriteAllText(Path.Combine(up, "sub", "c.txt"), gamma);
+                // The copy thread writes the copy window's controls on the window's thread.
+                Control.CheckForIllegalCrossThreadCalls = true;
                 using (Ftp(box))
                 using (mainForm form = Form())
                 {
@@ -136,7 +140,7 @@ namespace valbeNex.Tests
                     Copy(form, "btnCopy2FTP_Click", copy => { throw new Exception("no file exists on the box yet"); });
                     Assert.Equal("alpha", File.ReadAllText(Path.Combine(box, "up", "a.txt")));
                     Assert.Equal("beta", File.ReadAllText(Path.Combine(box, "up", "b.txt")));
-                    Assert.Equal("gamma", File.ReadAllText(Path.Combine(box, "up", "sub", "c.txt")));
+                    Assert.Equal(gamma, File.ReadAllText(Path.Combine(box, "up", "sub", "c.txt")));
 
                     string down = Directory.CreateDirectory(work.File("down/up")).Parent.FullName;
                     File.WriteAllText(Path.Combine(down, "up", "a.txt"), "old a");
@@ -154,8 +158,9 @@ namespace valbeNex.Tests
                     Assert.Equal(2, prompts.Count);
                     Assert.Equal("old a", File.ReadAllText(Path.Combine(down, "up", "a.txt")));
                     Assert.Equal("beta", File.ReadAllText(Path.Combine(down, "up", "b.txt")));
-                    Assert.Equal("gamma", File.ReadAllText(Path.Combine(down, "up", "sub", "c.txt")));
+                    Assert.Equal(gamma, File.ReadAllText(Path.Combine(down, "up", "sub", "c.txt")));
                 }
+                Control.CheckForIllegalCrossThreadCalls = false;
             }
         }
 

@@ -103,7 +103,7 @@ namespace valbeNex.Tests
         {
             using (new WorkFolder())
             using (mainForm form = Open(new Hashtable { { "newCsIp", Ip }, { "newCsPort", ConsolePort.ToString() }, { "newCsPassword", "secret" } }))
-            using (StartConsole("secret"))
+            using (StandIn console = StartConsole("secret"))
             {
                 RichTextBox log = Priv.Get<RichTextBox>(form, "txtNewCsLog");
                 Priv.Click(form, "btnNewCs_Click");
@@ -138,6 +138,13 @@ namespace valbeNex.Tests
 
                 Priv.Get<Button>(form, "btnNewCsLogStop").PerformClick();
                 Until(() => Priv.Get<Button>(form, "btnNewCsLogStart").Enabled, "stop");
+
+                // The console hanging up ends the logging as Stop does.
+                Priv.Get<Button>(form, "btnNewCsClear").PerformClick();
+                Priv.Get<Button>(form, "btnNewCsLogStart").PerformClick();
+                Until(() => log.Text.Contains("welcome"), "second login");
+                console.Dispose();
+                Until(() => Priv.Get<Button>(form, "btnNewCsLogStart").Enabled, "console gone");
             }
         }
 

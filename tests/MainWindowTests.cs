@@ -70,10 +70,12 @@ namespace valbeNex.Tests
             using (WorkFolder work = new WorkFolder())
             {
                 File.WriteAllText(work.File("settings/settings.ini"), "language=English\r\nwindow=1,2;3x4\r\n");
+                File.AppendAllText(work.File("settings/ident.info"), "\r\n09FF0000;Zeta  Vision\r\n");
                 using (mainForm form = new mainForm())
                 {
                     form.Show();
                     Priv.Pump();
+                    Assert.Equal("Zeta  Vision", form.TableIdentInfo["09FF0000"]);
                     form.Location = new Point(40, 30);
                     Priv.Pump();
                     string ini = "";

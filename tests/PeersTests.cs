@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -110,6 +111,34 @@ namespace valbeNex.Tests
                     Priv.Click(form, "lblPeerFavoriteTitle_Click");
                     Assert.Equal(0, form.GetFavorite("beta.example.net"));
                 }
+            }
+        }
+
+        [Fact]
+        public void PeersGroupIsSavedUnderAHashOfThePassword()
+        {
+            using (WorkFolder work = new WorkFolder())
+            using (StandIn ftp = StandIn.Ftp(StandIn.CopyBox(work.File("box")), "root", "root", BoxIp))
+            using (mainForm form = StartedForm(work))
+            {
+                SortedList peers = Priv.Get<SortedList>(form, "tableShareOnl");
+                string file = work.File("settings/groups.txt");
+                File.WriteAllText(file, "[groups]\r\n");
+                string boxId;
+                using (Groups groups = new Groups(form, true, file, "box.example", "s3cret", peers))
+                {
+                    groups.Show();
+                    Priv.Get<TextBox>(groups, "txtGroupName").Text = "family";
+                    Priv.Click(groups, "btnAddGroup_Click");
+                    ListViewItem peer = Priv.Get<ListView>(groups, "lstPeerTable").Items[0];
+                    boxId = peer.SubItems[1].Text;
+                    peer.Selected = true;
+                    Priv.Get<ComboBox>(groups, "cmbGroups").SelectedIndex = 0;
+                    Priv.Click(groups, "btnSave_Click");
+                }
+                Assert.DoesNotContain("s3cret", File.ReadAllText(file));
+                Assert.Equal("family", new Groups(form, false, file, "box.example", "s3cret", peers).GetPeersGroup()[boxId]);
+                Assert.Empty(new Groups(form, false, file, "box.example", "other", peers).GetPeersGroup());
             }
         }
     }

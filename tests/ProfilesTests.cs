@@ -128,6 +128,40 @@ namespace valbeNex.Tests
         }
 
         [Fact]
+        public void TelnetLoginToABoxThatHangsUpOrToANameShowsTheTelnetError()
+        {
+            using (WorkFolder work = new WorkFolder())
+            using (mainForm form = new mainForm())
+            {
+                form.Show();
+                Priv.Set(form, "linuxMode", true);
+                // The box asks for the login, reads the user and hangs up.
+                TcpListener box = new TcpListener(System.Net.IPAddress.Parse(Ip), TelnetPort + 1);
+                box.Start();
+                box.BeginAcceptSocket(delegate (IAsyncResult result)
+                {
+                    using (Socket socket = box.EndAcceptSocket(result))
+                    {
+                        socket.Send(System.Text.Encoding.ASCII.GetBytes("box login: "));
+                        socket.Receive(new byte[100]);
+                    }
+                }, null);
+                try
+                {
+                    foreach (string host in new[] { Ip, "box.example" })
+                    {
+                        Priv.Set(form, "telnetObj", Activator.CreateInstance(typeof(mainForm).Assembly.GetType("valbeNex.Telnet"), host, "root", "root", TelnetPort + 1));
+                        Assert.Contains("Telnet connection error!", CloseNextMessageBox(() => Priv.Call(form, "StartPriraro")));
+                    }
+                }
+                finally
+                {
+                    box.Stop();
+                }
+            }
+        }
+
+        [Fact]
         public void ActivatingWithoutIpAddressListsItAndKeepsTheRunningProfile()
         {
             using (WorkFolder work = new WorkFolder())

@@ -1,1391 +1,1133 @@
 using System;
-using System.IO.Ports;
-using System.Text;
+using System.Drawing;
+using System.IO;
 using System.Collections;
+using System.Text;
+using System.Threading;
+using System.Net;
 using System.Windows.Forms;
-
-using System.Net.Mail;
-using System.ComponentModel;
-using System.Drawing.Drawing2D;
+using System.Text.RegularExpressions;
 
 namespace valbeNex
 {
     public partial class mainForm : Form
     {
-        void InitializeComponentPart5()
+        public System.Collections.Hashtable AlertList
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mainForm));
-            this.lstPeerTable.SmallImageList = this.imlListViewHeight;
-            this.lstPeerTable.TabIndex = 0;
-            this.lstPeerTable.TabStop = false;
-            this.lstPeerTable.UseCompatibleStateImageBehavior = false;
-            this.lstPeerTable.View = System.Windows.Forms.View.Details;
-            this.lstPeerTable.SelectedIndexChanged += new System.EventHandler(this.lstPeerTable_SelectedIndexChanged);
-            this.lstPeerTable.ColumnClick += new ColumnClickEventHandler(lstPeerTable_OnColumnClick);
+            get { return alertList; }
+            set { alertList = value; }
+        }
+        public System.Collections.Hashtable Config
+        {
+            get { return config; }
+        }
+        public System.Collections.ArrayList Profiles
+        {
+            get { return profiles; }
+        }
+        public System.Collections.Hashtable TableShareInfo
+        {
+            get { return tableShareInfo; }
+        }
+        public System.Collections.Hashtable TableIdentInfo
+        {
+            get { return tableIdentInfo; }
+        }
 
-            this.clmPeerEmptyField.DisplayIndex = 2;
-            this.clmPeerEmptyField.Width = 0;
+        private System.ComponentModel.IContainer components = null;
+        private string host = "http://updates.example/";
+        private string host_update = "updates.txt";
+        private string version = "1.73";
+        private Hashtable config = new Hashtable();
+        private ArrayList profiles = new ArrayList();
+        private int[][] listColor = new int[][] { new int[] { 228, 228, 228 }, new int[] { 245, 245, 245 } };
+        private int[][] listColorNoReshare = new int[][] { new int[] { 238, 178, 178 }, new int[] { 255, 195, 195 } };
+        private Hashtable peerColor = new Hashtable();
+        private int[] windowDefault = new int[4];
+        private bool firstAtStatInfo = true;
+        private bool firstUser = true;
+        private bool firstConfig = true;
+        private bool tempFileError = false;
+        private bool firstWindowsActivation = true;
+        private bool wait4status = false;
+        private bool firstWeb = true;
+        private bool recolorEnable = false;
+        private bool newCSsendAuth = false;
+        public bool interrupt = false;
+        private Hashtable tableIdentInfo = new Hashtable();
+        private Hashtable tableShareInfo = new Hashtable();
+        private SortedList tableShareOnl = new SortedList();
+        private SortedList tableCards = new SortedList();
+        private Hashtable hashTemp = new Hashtable();
+        private Hashtable alertList = new Hashtable();
+        private int[] tablePeersInfo = new int[3];
+        private int[] tableLevelInfo = new int[6];
+        private int[] tableDistanceInfo = new int[6];
+        private int allCards = 0;
+        private int allProviders = 0;
+        private Hashtable tableStatisticsPeers = new Hashtable();
+        private SortedList tableStatisticsOnline = new SortedList();
+        private int lstStatInfoSort = -1;
+        private int lstStatusSort = -1;
+        private int lstPeerTableSort = -1;
+        private int lstCardsOfProviderSort = -1;
+        private int lstPeerCardsSort = -1;
+        private RichTextBox configTB = new RichTextBox();
+        private string customFilePath = "";
+        private bool linuxMode = true;
+        private int pause = 0;
+        private string currentFTPPath = "/";
+        private string currentLocalPath = "";
+        private bool passiveFTP = true;
+        private Random random = new Random();
+        private Telnet telnetObj = new Telnet();
 
-            this.clmPeerAddress.DisplayIndex = 0;
-            this.clmPeerAddress.Text = "Peer";
-            this.clmPeerAddress.Width = 150;
+        /// <summary>
+        /// Exit is hooked before InitializeComponent so that OnApplicationExit runs even when a
+        /// later init step fails. The order after it matters: LoadIni reads the path that
+        /// ConfigInit stores under "ini", and ProvidersInit reads the "ident.info" path, so neither
+        /// can run before ConfigInit.
+        /// </summary>
+        public mainForm()
+        {
+            System.Windows.Forms.Application.ApplicationExit += new EventHandler(OnApplicationExit);
+            InitializeComponent();
+            winPosition = new SaveWindow(this);
+            LoggerInit();
+            ConfigInit();
+            LoadIni();
+            ProvidersInit();
+        }
+        private void mainForm_Load(object sender, System.EventArgs e)
+        {
+            System.Windows.Forms.Application.DoEvents();
+            Show();
+            WindowInit();
+        }
+        private void mainForm_Shown(object sender, System.EventArgs e)
+        {
+            ProfileInit();
+            LoadDefaultProfile();
+            BuildProfileMenu();
 
-            this.clmPeerStatus.DisplayIndex = 1;
-            this.clmPeerStatus.Text = "Offline";
-            this.clmPeerStatus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.clmPeerStatus.Width = 80;
+            // Profile setup runs here rather than in the constructor, so the form is already
+            // visible while profiles and remote settings load.
+            LoadRemoteSettings();
 
-            //
-            // pnlAddData
-            //
-            this.pnlAddData.Controls.Add(this.chkAddDataJump);
-            this.pnlAddData.Controls.Add(this.grpAddDataFree);
-            this.pnlAddData.Controls.Add(this.lsbAddData);
-            this.pnlAddData.Controls.Add(this.btnSendQueue);
-            this.pnlAddData.Controls.Add(this.btnAddDataClear);
-            this.pnlAddData.Controls.Add(this.btnAddDataRemoveLast);
-            this.pnlAddData.Controls.Add(this.btnAddDataRemoveSelected);
-            this.pnlAddData.Controls.Add(this.btnAddDataRemoveFirst);
-            this.pnlAddData.Controls.Add(this.grpAddDataLines);
-            this.pnlAddData.Controls.Add(this.lblAddDataText);
-            this.pnlAddData.Controls.Add(this.groupBox4);
-            this.pnlAddData.Controls.Add(this.txtAddDataHelp);
-            this.pnlAddData.Location = new System.Drawing.Point(185, 60);
-            this.pnlAddData.Name = "pnlAddData";
-            this.pnlAddData.Size = new System.Drawing.Size(755, 634);
-            this.pnlAddData.TabIndex = 18;
-            this.pnlAddData.Visible = false;
-            //
-            // chkAddDataJump
-            //
-            this.chkAddDataJump.AutoSize = true;
-            this.chkAddDataJump.Location = new System.Drawing.Point(649, 571);
-            this.chkAddDataJump.Name = "chkAddDataJump";
-            this.chkAddDataJump.Size = new System.Drawing.Size(84, 17);
-            this.chkAddDataJump.TabIndex = 27;
-            this.chkAddDataJump.Text = "Jump to Log";
-            this.chkAddDataJump.UseVisualStyleBackColor = true;
-            //
-            // grpAddDataFree
-            //
-            this.grpAddDataFree.Controls.Add(this.label80);
-            this.grpAddDataFree.Controls.Add(this.txtAddDataFree);
-            this.grpAddDataFree.Controls.Add(this.btnAddDataFree);
-            this.grpAddDataFree.Location = new System.Drawing.Point(3, 381);
-            this.grpAddDataFree.Name = "grpAddDataFree";
-            this.grpAddDataFree.Size = new System.Drawing.Size(748, 44);
-            this.grpAddDataFree.TabIndex = 6;
-            this.grpAddDataFree.TabStop = false;
-            this.grpAddDataFree.Text = "Free Command";
-            //
-            // label80
-            //
-            this.label80.AutoSize = true;
-            this.label80.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label80.ForeColor = System.Drawing.Color.Navy;
-            this.label80.Location = new System.Drawing.Point(531, 19);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(91, 13);
-            this.label80.TabIndex = 17;
-            this.label80.Text = "with your own risk";
-            //
-            // txtAddDataFree
-            //
-            this.txtAddDataFree.BackColor = System.Drawing.Color.White;
-            this.txtAddDataFree.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataFree.Location = new System.Drawing.Point(7, 16);
-            this.txtAddDataFree.Name = "txtAddDataFree";
-            this.txtAddDataFree.Size = new System.Drawing.Size(521, 20);
-            this.txtAddDataFree.TabIndex = 24;
-            //
-            // btnAddDataFree
-            //
-            this.btnAddDataFree.Location = new System.Drawing.Point(659, 14);
-            this.btnAddDataFree.Name = "btnAddDataFree";
-            this.btnAddDataFree.Size = new System.Drawing.Size(83, 23);
-            this.btnAddDataFree.TabIndex = 25;
-            this.btnAddDataFree.Text = "Add to Queue";
-            this.btnAddDataFree.UseVisualStyleBackColor = true;
-            this.btnAddDataFree.Click += new System.EventHandler(this.btnAddDataFree_Click);
-            //
-            // lsbAddData
-            //
-            this.lsbAddData.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.lsbAddData.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lsbAddData.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(150)))));
-            this.lsbAddData.FormattingEnabled = true;
-            this.lsbAddData.Location = new System.Drawing.Point(3, 439);
-            this.lsbAddData.Name = "lsbAddData";
-            this.lsbAddData.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
-            this.lsbAddData.Size = new System.Drawing.Size(640, 171);
-            this.lsbAddData.TabIndex = 5;
-            this.lsbAddData.TabStop = false;
-            //
-            // btnSendQueue
-            //
-            this.btnSendQueue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.btnSendQueue.Location = new System.Drawing.Point(649, 589);
-            this.btnSendQueue.Name = "btnSendQueue";
-            this.btnSendQueue.Size = new System.Drawing.Size(100, 23);
-            this.btnSendQueue.TabIndex = 26;
-            this.btnSendQueue.Text = "Send Queue";
-            this.btnSendQueue.UseVisualStyleBackColor = false;
-            this.btnSendQueue.Click += new System.EventHandler(this.btnSendQueue_Click);
-            //
-            // btnAddDataClear
-            //
-            this.btnAddDataClear.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
-            this.btnAddDataClear.Location = new System.Drawing.Point(649, 526);
-            this.btnAddDataClear.Name = "btnAddDataClear";
-            this.btnAddDataClear.Size = new System.Drawing.Size(100, 23);
-            this.btnAddDataClear.TabIndex = 4;
-            this.btnAddDataClear.TabStop = false;
-            this.btnAddDataClear.Text = "Clear";
-            this.btnAddDataClear.UseVisualStyleBackColor = false;
-            this.btnAddDataClear.Click += new System.EventHandler(this.btnAddDataClear_Click);
-            //
-            // btnAddDataRemoveLast
-            //
-            this.btnAddDataRemoveLast.Location = new System.Drawing.Point(649, 497);
-            this.btnAddDataRemoveLast.Name = "btnAddDataRemoveLast";
-            this.btnAddDataRemoveLast.Size = new System.Drawing.Size(100, 23);
-            this.btnAddDataRemoveLast.TabIndex = 4;
-            this.btnAddDataRemoveLast.TabStop = false;
-            this.btnAddDataRemoveLast.Text = "Remove Last";
-            this.btnAddDataRemoveLast.UseVisualStyleBackColor = true;
-            this.btnAddDataRemoveLast.Click += new System.EventHandler(this.btnAddDataRemoveLast_Click);
-            //
-            // btnAddDataRemoveSelected
-            //
-            this.btnAddDataRemoveSelected.Location = new System.Drawing.Point(649, 468);
-            this.btnAddDataRemoveSelected.Name = "btnAddDataRemoveSelected";
-            this.btnAddDataRemoveSelected.Size = new System.Drawing.Size(100, 23);
-            this.btnAddDataRemoveSelected.TabIndex = 4;
-            this.btnAddDataRemoveSelected.TabStop = false;
-            this.btnAddDataRemoveSelected.Text = "Remove Selected";
-            this.btnAddDataRemoveSelected.UseVisualStyleBackColor = true;
-            this.btnAddDataRemoveSelected.Click += new System.EventHandler(this.btnAddDataRemoveSelected_Click);
-            //
-            // btnAddDataRemoveFirst
-            //
-            this.btnAddDataRemoveFirst.Location = new System.Drawing.Point(649, 439);
-            this.btnAddDataRemoveFirst.Name = "btnAddDataRemoveFirst";
-            this.btnAddDataRemoveFirst.Size = new System.Drawing.Size(100, 23);
-            this.btnAddDataRemoveFirst.TabIndex = 4;
-            this.btnAddDataRemoveFirst.TabStop = false;
-            this.btnAddDataRemoveFirst.Text = "Remove First";
-            this.btnAddDataRemoveFirst.UseVisualStyleBackColor = true;
-            this.btnAddDataRemoveFirst.Click += new System.EventHandler(this.btnAddDataRemoveFirst_Click);
-            //
-            // grpAddDataLines
-            //
-            this.grpAddDataLines.Controls.Add(this.cmbAddDataGaction);
-            this.grpAddDataLines.Controls.Add(this.label73);
-            this.grpAddDataLines.Controls.Add(this.label72);
-            this.grpAddDataLines.Controls.Add(this.label71);
-            this.grpAddDataLines.Controls.Add(this.label70);
-            this.grpAddDataLines.Controls.Add(this.label69);
-            this.grpAddDataLines.Controls.Add(this.label68);
-            this.grpAddDataLines.Controls.Add(this.label67);
-            this.grpAddDataLines.Controls.Add(this.label79);
-            this.grpAddDataLines.Controls.Add(this.label78);
-            this.grpAddDataLines.Controls.Add(this.label77);
-            this.grpAddDataLines.Controls.Add(this.label76);
-            this.grpAddDataLines.Controls.Add(this.label75);
-            this.grpAddDataLines.Controls.Add(this.label66);
-            this.grpAddDataLines.Controls.Add(this.btnAddDataLines);
-            this.grpAddDataLines.Controls.Add(this.label64);
-            this.grpAddDataLines.Controls.Add(this.label63);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGaddress);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCaddress);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCcaidprovid);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCecmbuff);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCdeskey);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGpassword);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGlevel2);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGlevel1);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGport2);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCpassword);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataGport1);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCuser);
-            this.grpAddDataLines.Controls.Add(this.txtAddDataCport);
-            this.grpAddDataLines.Controls.Add(this.label74);
-            this.grpAddDataLines.Controls.Add(this.label65);
-            this.grpAddDataLines.Controls.Add(this.pictureBox2);
-            this.grpAddDataLines.Location = new System.Drawing.Point(4, 249);
-            this.grpAddDataLines.Name = "grpAddDataLines";
-            this.grpAddDataLines.Size = new System.Drawing.Size(748, 124);
-            this.grpAddDataLines.TabIndex = 3;
-            this.grpAddDataLines.TabStop = false;
-            this.grpAddDataLines.Text = "Add/Remove Lines";
-            //
-            // cmbAddDataGaction
-            //
-            this.cmbAddDataGaction.BackColor = System.Drawing.Color.White;
-            this.cmbAddDataGaction.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbAddDataGaction.ForeColor = System.Drawing.Color.Black;
-            this.cmbAddDataGaction.FormattingEnabled = true;
-            this.cmbAddDataGaction.Items.AddRange(new object[] {
-            "Add",
-            "Remove"});
-            this.cmbAddDataGaction.Location = new System.Drawing.Point(527, 96);
-            this.cmbAddDataGaction.Name = "cmbAddDataGaction";
-            this.cmbAddDataGaction.Size = new System.Drawing.Size(87, 21);
-            this.cmbAddDataGaction.TabIndex = 22;
-            //
-            // label73
-            //
-            this.label73.AutoSize = true;
-            this.label73.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.label73.Location = new System.Drawing.Point(666, 17);
-            this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(71, 13);
-            this.label73.TabIndex = 9;
-            this.label73.Text = "optional fields";
-            //
-            // label72
-            //
-            this.label72.AutoSize = true;
-            this.label72.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.label72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label72.ForeColor = System.Drawing.Color.Navy;
-            this.label72.Location = new System.Drawing.Point(639, 30);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(65, 13);
-            this.label72.TabIndex = 7;
-            this.label72.Text = "caid : provid";
-            //
-            // label71
-            //
-            this.label71.AutoSize = true;
-            this.label71.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.label71.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label71.ForeColor = System.Drawing.Color.Navy;
-            this.label71.Location = new System.Drawing.Point(583, 30);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(51, 13);
-            this.label71.TabIndex = 7;
-            this.label71.Text = "ecm buff.";
-            //
-            // label70
-            //
-            this.label70.AutoSize = true;
-            this.label70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label70.ForeColor = System.Drawing.Color.Navy;
-            this.label70.Location = new System.Drawing.Point(349, 30);
-            this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(41, 13);
-            this.label70.TabIndex = 7;
-            this.label70.Text = "deskey";
-            //
-            // label69
-            //
-            this.label69.AutoSize = true;
-            this.label69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label69.ForeColor = System.Drawing.Color.Navy;
-            this.label69.Location = new System.Drawing.Point(284, 30);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(52, 13);
-            this.label69.TabIndex = 7;
-            this.label69.Text = "password";
-            //
-            // label68
-            //
-            this.label68.AutoSize = true;
-            this.label68.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label68.ForeColor = System.Drawing.Color.Navy;
-            this.label68.Location = new System.Drawing.Point(219, 30);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(27, 13);
-            this.label68.TabIndex = 7;
-            this.label68.Text = "user";
-            //
-            // label67
-            //
-            this.label67.AutoSize = true;
-            this.label67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label67.ForeColor = System.Drawing.Color.Navy;
-            this.label67.Location = new System.Drawing.Point(154, 30);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(25, 13);
-            this.label67.TabIndex = 7;
-            this.label67.Text = "port";
-            //
-            // label79
-            //
-            this.label79.AutoSize = true;
-            this.label79.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label79.ForeColor = System.Drawing.Color.Navy;
-            this.label79.Location = new System.Drawing.Point(419, 83);
-            this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(67, 13);
-            this.label79.TabIndex = 7;
-            this.label79.Text = "reshare level";
-            //
-            // label78
-            //
-            this.label78.AutoSize = true;
-            this.label78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label78.ForeColor = System.Drawing.Color.Navy;
-            this.label78.Location = new System.Drawing.Point(290, 83);
-            this.label78.Name = "label78";
-            this.label78.Size = new System.Drawing.Size(52, 13);
-            this.label78.TabIndex = 7;
-            this.label78.Text = "password";
-            //
-            // label77
-            //
-            this.label77.AutoSize = true;
-            this.label77.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label77.ForeColor = System.Drawing.Color.Navy;
-            this.label77.Location = new System.Drawing.Point(222, 83);
-            this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(68, 13);
-            this.label77.TabIndex = 7;
-            this.label77.Text = "partner's port";
-            //
-            // label76
-            //
-            this.label76.AutoSize = true;
-            this.label76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label76.ForeColor = System.Drawing.Color.Navy;
-            this.label76.Location = new System.Drawing.Point(157, 83);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(48, 13);
-            this.label76.TabIndex = 7;
-            this.label76.Text = "your port";
-            //
-            // label75
-            //
-            this.label75.AutoSize = true;
-            this.label75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label75.ForeColor = System.Drawing.Color.Navy;
-            this.label75.Location = new System.Drawing.Point(24, 83);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(44, 13);
-            this.label75.TabIndex = 7;
-            this.label75.Text = "address";
-            //
-            // label66
-            //
-            this.label66.AutoSize = true;
-            this.label66.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label66.ForeColor = System.Drawing.Color.Navy;
-            this.label66.Location = new System.Drawing.Point(24, 30);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(44, 13);
-            this.label66.TabIndex = 7;
-            this.label66.Text = "address";
-            //
-            // btnAddDataLines
-            //
-            this.btnAddDataLines.Location = new System.Drawing.Point(658, 94);
-            this.btnAddDataLines.Name = "btnAddDataLines";
-            this.btnAddDataLines.Size = new System.Drawing.Size(83, 23);
-            this.btnAddDataLines.TabIndex = 23;
-            this.btnAddDataLines.Text = "Add to Queue";
-            this.btnAddDataLines.UseVisualStyleBackColor = true;
-            this.btnAddDataLines.Click += new System.EventHandler(this.btnAddDataLines_Click);
-            //
-            // label64
-            //
-            this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(2, 69);
-            this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(361, 13);
-            this.label64.TabIndex = 0;
-            this.label64.Text = "Add/Remove G-Line (new lines will be saved in the end of cwshare.cfg file)";
-            //
-            // label63
-            //
-            this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(2, 16);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(82, 13);
-            this.label63.TabIndex = 0;
-            this.label63.Text = "Add new C-Line";
-            //
-            // txtAddDataGaddress
-            //
-            this.txtAddDataGaddress.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGaddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGaddress.Location = new System.Drawing.Point(27, 97);
-            this.txtAddDataGaddress.Name = "txtAddDataGaddress";
-            this.txtAddDataGaddress.Size = new System.Drawing.Size(124, 20);
-            this.txtAddDataGaddress.TabIndex = 16;
-            //
-            // txtAddDataCaddress
-            //
-            this.txtAddDataCaddress.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCaddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCaddress.Location = new System.Drawing.Point(27, 44);
-            this.txtAddDataCaddress.Name = "txtAddDataCaddress";
-            this.txtAddDataCaddress.Size = new System.Drawing.Size(124, 20);
-            this.txtAddDataCaddress.TabIndex = 9;
-            //
-            // txtAddDataCcaidprovid
-            //
-            this.txtAddDataCcaidprovid.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCcaidprovid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCcaidprovid.Location = new System.Drawing.Point(642, 44);
-            this.txtAddDataCcaidprovid.Name = "txtAddDataCcaidprovid";
-            this.txtAddDataCcaidprovid.Size = new System.Drawing.Size(90, 20);
-            this.txtAddDataCcaidprovid.TabIndex = 15;
-            //
-            // txtAddDataCecmbuff
-            //
-            this.txtAddDataCecmbuff.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCecmbuff.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCecmbuff.Location = new System.Drawing.Point(586, 44);
-            this.txtAddDataCecmbuff.Name = "txtAddDataCecmbuff";
-            this.txtAddDataCecmbuff.Size = new System.Drawing.Size(40, 20);
-            this.txtAddDataCecmbuff.TabIndex = 14;
-            //
-            // txtAddDataCdeskey
-            //
-            this.txtAddDataCdeskey.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCdeskey.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCdeskey.Location = new System.Drawing.Point(352, 44);
-            this.txtAddDataCdeskey.Name = "txtAddDataCdeskey";
-            this.txtAddDataCdeskey.Size = new System.Drawing.Size(219, 20);
-            this.txtAddDataCdeskey.TabIndex = 13;
-            this.txtAddDataCdeskey.Text = "01 02 03 04 05 06 07 08 09 10 11 12 13 14";
-            this.txtAddDataCdeskey.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            //
-            // txtAddDataGpassword
-            //
-            this.txtAddDataGpassword.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGpassword.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGpassword.Location = new System.Drawing.Point(293, 97);
-            this.txtAddDataGpassword.Name = "txtAddDataGpassword";
-            this.txtAddDataGpassword.Size = new System.Drawing.Size(110, 20);
-            this.txtAddDataGpassword.TabIndex = 19;
-            //
-            // txtAddDataGlevel2
-            //
-            this.txtAddDataGlevel2.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGlevel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGlevel2.Location = new System.Drawing.Point(456, 97);
-            this.txtAddDataGlevel2.Name = "txtAddDataGlevel2";
-            this.txtAddDataGlevel2.Size = new System.Drawing.Size(38, 20);
-            this.txtAddDataGlevel2.TabIndex = 21;
-            //
-            // txtAddDataGlevel1
-            //
-            this.txtAddDataGlevel1.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGlevel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGlevel1.Location = new System.Drawing.Point(412, 97);
-            this.txtAddDataGlevel1.Name = "txtAddDataGlevel1";
-            this.txtAddDataGlevel1.Size = new System.Drawing.Size(38, 20);
-            this.txtAddDataGlevel1.TabIndex = 20;
-            //
-            // txtAddDataGport2
-            //
-            this.txtAddDataGport2.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGport2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGport2.Location = new System.Drawing.Point(225, 97);
-            this.txtAddDataGport2.Name = "txtAddDataGport2";
-            this.txtAddDataGport2.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataGport2.TabIndex = 18;
-            //
-            // txtAddDataCpassword
-            //
-            this.txtAddDataCpassword.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCpassword.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCpassword.Location = new System.Drawing.Point(287, 44);
-            this.txtAddDataCpassword.Name = "txtAddDataCpassword";
-            this.txtAddDataCpassword.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataCpassword.TabIndex = 12;
-            //
-            // txtAddDataGport1
-            //
-            this.txtAddDataGport1.BackColor = System.Drawing.Color.White;
-            this.txtAddDataGport1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataGport1.Location = new System.Drawing.Point(160, 97);
-            this.txtAddDataGport1.Name = "txtAddDataGport1";
-            this.txtAddDataGport1.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataGport1.TabIndex = 17;
-            //
-            // txtAddDataCuser
-            //
-            this.txtAddDataCuser.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCuser.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCuser.Location = new System.Drawing.Point(222, 44);
-            this.txtAddDataCuser.Name = "txtAddDataCuser";
-            this.txtAddDataCuser.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataCuser.TabIndex = 11;
-            //
-            // txtAddDataCport
-            //
-            this.txtAddDataCport.BackColor = System.Drawing.Color.White;
-            this.txtAddDataCport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataCport.Location = new System.Drawing.Point(157, 44);
-            this.txtAddDataCport.Name = "txtAddDataCport";
-            this.txtAddDataCport.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataCport.TabIndex = 10;
-            //
-            // label74
-            //
-            this.label74.AutoSize = true;
-            this.label74.BackColor = System.Drawing.Color.Transparent;
-            this.label74.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label74.Location = new System.Drawing.Point(2, 98);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(525, 15);
-            this.label74.TabIndex = 1;
-            this.label74.Text = "G:{                  {                  {                {            }}}}";
-            //
-            // label65
-            //
-            this.label65.AutoSize = true;
-            this.label65.BackColor = System.Drawing.Color.Transparent;
-            this.label65.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label65.Location = new System.Drawing.Point(2, 46);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(742, 15);
-            this.label65.TabIndex = 1;
-            this.label65.Text = "C:{                                                                              }{      }{             }";
-            //
-            // pictureBox2
-            //
-            this.pictureBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.pictureBox2.Location = new System.Drawing.Point(580, 14);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(160, 30);
-            this.pictureBox2.TabIndex = 8;
-            this.pictureBox2.TabStop = false;
-            //
-            // lblAddDataText
-            //
-            this.lblAddDataText.AutoSize = true;
-            this.lblAddDataText.Location = new System.Drawing.Point(1, 618);
-            this.lblAddDataText.Name = "lblAddDataText";
-            this.lblAddDataText.Size = new System.Drawing.Size(331, 13);
-            this.lblAddDataText.TabIndex = 2;
-            this.lblAddDataText.Text = "With add.data you can change some options without restart of priraro!";
-            //
-            // groupBox4
-            //
-            this.groupBox4.Controls.Add(this.btnAddDataValues);
-            this.groupBox4.Controls.Add(this.chkAddDataHello);
-            this.groupBox4.Controls.Add(this.txtAddDataN2);
-            this.groupBox4.Controls.Add(this.txtAddDataO2);
-            this.groupBox4.Controls.Add(this.txtAddDataN1);
-            this.groupBox4.Controls.Add(this.txtAddDataO1);
-            this.groupBox4.Controls.Add(this.txtAddDataJ);
-            this.groupBox4.Controls.Add(this.txtAddDataI);
-            this.groupBox4.Controls.Add(this.txtAddDataX);
-            this.groupBox4.Controls.Add(this.label61);
-            this.groupBox4.Controls.Add(this.label60);
-            this.groupBox4.Controls.Add(this.label62);
-            this.groupBox4.Controls.Add(this.label59);
-            this.groupBox4.Controls.Add(this.label57);
-            this.groupBox4.Controls.Add(this.label56);
-            this.groupBox4.Controls.Add(this.label55);
-            this.groupBox4.Controls.Add(this.label54);
-            this.groupBox4.Controls.Add(this.label53);
-            this.groupBox4.Controls.Add(this.label51);
-            this.groupBox4.Location = new System.Drawing.Point(3, 3);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(233, 239);
-            this.groupBox4.TabIndex = 1;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Change Values";
-            //
-            // btnAddDataValues
-            //
-            this.btnAddDataValues.Location = new System.Drawing.Point(144, 210);
-            this.btnAddDataValues.Name = "btnAddDataValues";
-            this.btnAddDataValues.Size = new System.Drawing.Size(83, 23);
-            this.btnAddDataValues.TabIndex = 8;
-            this.btnAddDataValues.Text = "Add to Queue";
-            this.btnAddDataValues.UseVisualStyleBackColor = true;
-            this.btnAddDataValues.Click += new System.EventHandler(this.btnAddDataValues_Click);
-            //
-            // chkAddDataHello
-            //
-            this.chkAddDataHello.AutoSize = true;
-            this.chkAddDataHello.Location = new System.Drawing.Point(6, 214);
-            this.chkAddDataHello.Name = "chkAddDataHello";
-            this.chkAddDataHello.Size = new System.Drawing.Size(132, 17);
-            this.chkAddDataHello.TabIndex = 7;
-            this.chkAddDataHello.Text = "Send Hello to all peers";
-            this.chkAddDataHello.UseVisualStyleBackColor = true;
-            //
-            // txtAddDataN2
-            //
-            this.txtAddDataN2.BackColor = System.Drawing.Color.White;
-            this.txtAddDataN2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataN2.Location = new System.Drawing.Point(93, 149);
-            this.txtAddDataN2.MaxLength = 10;
-            this.txtAddDataN2.Name = "txtAddDataN2";
-            this.txtAddDataN2.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataN2.TabIndex = 5;
-            //
-            // txtAddDataO2
-            //
-            this.txtAddDataO2.BackColor = System.Drawing.Color.White;
-            this.txtAddDataO2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataO2.Location = new System.Drawing.Point(93, 110);
-            this.txtAddDataO2.MaxLength = 10;
-            this.txtAddDataO2.Name = "txtAddDataO2";
-            this.txtAddDataO2.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataO2.TabIndex = 3;
-            //
-            // txtAddDataN1
-            //
-            this.txtAddDataN1.BackColor = System.Drawing.Color.White;
-            this.txtAddDataN1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataN1.Location = new System.Drawing.Point(28, 149);
-            this.txtAddDataN1.MaxLength = 10;
-            this.txtAddDataN1.Name = "txtAddDataN1";
-            this.txtAddDataN1.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataN1.TabIndex = 4;
-            //
-            // txtAddDataO1
-            //
-            this.txtAddDataO1.BackColor = System.Drawing.Color.White;
-            this.txtAddDataO1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataO1.Location = new System.Drawing.Point(28, 110);
-            this.txtAddDataO1.MaxLength = 10;
-            this.txtAddDataO1.Name = "txtAddDataO1";
-            this.txtAddDataO1.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataO1.TabIndex = 2;
-            //
-            // txtAddDataJ
-            //
-            this.txtAddDataJ.BackColor = System.Drawing.Color.White;
-            this.txtAddDataJ.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataJ.Location = new System.Drawing.Point(29, 188);
-            this.txtAddDataJ.MaxLength = 1;
-            this.txtAddDataJ.Name = "txtAddDataJ";
-            this.txtAddDataJ.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataJ.TabIndex = 6;
-            //
-            // txtAddDataI
-            //
-            this.txtAddDataI.BackColor = System.Drawing.Color.White;
-            this.txtAddDataI.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataI.Location = new System.Drawing.Point(29, 71);
-            this.txtAddDataI.MaxLength = 2;
-            this.txtAddDataI.Name = "txtAddDataI";
-            this.txtAddDataI.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataI.TabIndex = 1;
-            //
-            // txtAddDataX
-            //
-            this.txtAddDataX.BackColor = System.Drawing.Color.White;
-            this.txtAddDataX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataX.Location = new System.Drawing.Point(30, 32);
-            this.txtAddDataX.MaxLength = 2;
-            this.txtAddDataX.Name = "txtAddDataX";
-            this.txtAddDataX.Size = new System.Drawing.Size(59, 20);
-            this.txtAddDataX.TabIndex = 0;
-            //
-            // label61
-            //
-            this.label61.AutoSize = true;
-            this.label61.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label61.Location = new System.Drawing.Point(3, 151);
-            this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(161, 15);
-            this.label61.TabIndex = 1;
-            this.label61.Text = "N:{                  }";
-            //
-            // label60
-            //
-            this.label60.AutoSize = true;
-            this.label60.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label60.Location = new System.Drawing.Point(3, 112);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(161, 15);
-            this.label60.TabIndex = 1;
-            this.label60.Text = "O:{                  }";
-            //
-            // label62
-            //
-            this.label62.AutoSize = true;
-            this.label62.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label62.Location = new System.Drawing.Point(3, 189);
-            this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(98, 15);
-            this.label62.TabIndex = 1;
-            this.label62.Text = "J:{         }";
-            //
-            // label59
-            //
-            this.label59.AutoSize = true;
-            this.label59.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label59.Location = new System.Drawing.Point(3, 72);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(98, 15);
-            this.label59.TabIndex = 1;
-            this.label59.Text = "I:{         }";
-            //
-            // label57
-            //
-            this.label57.AutoSize = true;
-            this.label57.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label57.Location = new System.Drawing.Point(3, 33);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(98, 15);
-            this.label57.TabIndex = 1;
-            this.label57.Text = "X:{         }";
-            //
-            // label56
-            //
-            this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(3, 172);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(213, 13);
-            this.label56.TabIndex = 0;
-            this.label56.Text = "Enable/disable betacrypt header to N3 ecm";
-            //
-            // label55
-            //
-            this.label55.AutoSize = true;
-            this.label55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label55.Location = new System.Drawing.Point(3, 133);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(227, 13);
-            this.label55.TabIndex = 0;
-            this.label55.Text = "Change running timeout interv. for NDS system";
-            //
-            // label54
-            //
-            this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(3, 94);
-            this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(161, 13);
-            this.label54.TabIndex = 0;
-            this.label54.Text = "Change running timeout intervals";
-            //
-            // label53
-            //
-            this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(3, 55);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(117, 13);
-            this.label53.TabIndex = 0;
-            this.label53.Text = "Change running I value";
-            //
-            // label51
-            //
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(3, 15);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(121, 13);
-            this.label51.TabIndex = 0;
-            this.label51.Text = "Change running X value";
-            //
-            // txtAddDataHelp
-            //
-            this.txtAddDataHelp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtAddDataHelp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddDataHelp.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.txtAddDataHelp.Location = new System.Drawing.Point(242, 3);
-            this.txtAddDataHelp.Multiline = true;
-            this.txtAddDataHelp.Name = "txtAddDataHelp";
-            this.txtAddDataHelp.ReadOnly = true;
-            this.txtAddDataHelp.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.txtAddDataHelp.Size = new System.Drawing.Size(511, 239);
-            this.txtAddDataHelp.TabIndex = 0;
-            this.txtAddDataHelp.TabStop = false;
-            //
-            // pnlMessages
-            //
-            this.pnlMessages.Controls.Add(this.tabMessages);
-            this.pnlMessages.Location = new System.Drawing.Point(185, 60);
-            this.pnlMessages.Name = "pnlMessages";
-            this.pnlMessages.Size = new System.Drawing.Size(755, 634);
-            this.pnlMessages.TabIndex = 19;
-            this.pnlMessages.Visible = false;
-            //
-            // tabMessages
-            //
-            this.tabMessages.Controls.Add(this.tabMessagesInbox);
-            this.tabMessages.Controls.Add(this.tabMessagesSent);
-            this.tabMessages.Controls.Add(this.tabMessagesNew);
-            this.tabMessages.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabMessages.Location = new System.Drawing.Point(0, 0);
-            this.tabMessages.Name = "tabMessages";
-            this.tabMessages.SelectedIndex = 0;
-            this.tabMessages.Size = new System.Drawing.Size(755, 634);
-            this.tabMessages.TabIndex = 0;
-            this.tabMessages.TabStop = false;
-            //
-            // tabMessagesInbox
-            //
-            this.tabMessagesInbox.Controls.Add(this.btnInboxForward);
-            this.tabMessagesInbox.Controls.Add(this.btnInboxReply);
-            this.tabMessagesInbox.Controls.Add(this.btnInboxRemove);
-            this.tabMessagesInbox.Controls.Add(this.txtInboxMessageContent);
-            this.tabMessagesInbox.Controls.Add(this.lstMessagesInbox);
-            this.tabMessagesInbox.Controls.Add(this.btnReceiveMessages);
-            this.tabMessagesInbox.Location = new System.Drawing.Point(4, 22);
-            this.tabMessagesInbox.Name = "tabMessagesInbox";
-            this.tabMessagesInbox.Padding = new System.Windows.Forms.Padding(3);
-            this.tabMessagesInbox.Size = new System.Drawing.Size(747, 608);
-            this.tabMessagesInbox.TabIndex = 0;
-            this.tabMessagesInbox.Text = "Inbox";
-            this.tabMessagesInbox.UseVisualStyleBackColor = true;
-            //
-            // btnInboxForward
-            //
-            this.btnInboxForward.Enabled = false;
-            this.btnInboxForward.Location = new System.Drawing.Point(481, 6);
-            this.btnInboxForward.Name = "btnInboxForward";
-            this.btnInboxForward.Size = new System.Drawing.Size(58, 23);
-            this.btnInboxForward.TabIndex = 3;
-            this.btnInboxForward.TabStop = false;
-            this.btnInboxForward.Text = "Forward";
-            this.btnInboxForward.UseVisualStyleBackColor = true;
-            this.btnInboxForward.Click += new System.EventHandler(this.btnInboxForward_Click);
-            //
-            // btnInboxReply
-            //
-            this.btnInboxReply.Enabled = false;
-            this.btnInboxReply.Location = new System.Drawing.Point(417, 6);
-            this.btnInboxReply.Name = "btnInboxReply";
-            this.btnInboxReply.Size = new System.Drawing.Size(58, 23);
-            this.btnInboxReply.TabIndex = 3;
-            this.btnInboxReply.TabStop = false;
-            this.btnInboxReply.Text = "Reply";
-            this.btnInboxReply.UseVisualStyleBackColor = true;
-            this.btnInboxReply.Click += new System.EventHandler(this.btnInboxReply_Click);
-            //
-            // btnInboxRemove
-            //
-            this.btnInboxRemove.Location = new System.Drawing.Point(617, 6);
-            this.btnInboxRemove.Name = "btnInboxRemove";
-            this.btnInboxRemove.Size = new System.Drawing.Size(124, 23);
-            this.btnInboxRemove.TabIndex = 3;
-            this.btnInboxRemove.TabStop = false;
-            this.btnInboxRemove.Text = "Remove Selected";
-            this.btnInboxRemove.UseVisualStyleBackColor = true;
-            this.btnInboxRemove.Click += new System.EventHandler(this.btnInboxRemove_Click);
-            //
-            // txtInboxMessageContent
-            //
-            this.txtInboxMessageContent.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtInboxMessageContent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtInboxMessageContent.ForeColor = System.Drawing.Color.Black;
-            this.txtInboxMessageContent.Location = new System.Drawing.Point(5, 373);
-            this.txtInboxMessageContent.Multiline = true;
-            this.txtInboxMessageContent.Name = "txtInboxMessageContent";
-            this.txtInboxMessageContent.ReadOnly = true;
-            this.txtInboxMessageContent.Size = new System.Drawing.Size(736, 229);
-            this.txtInboxMessageContent.TabIndex = 2;
-            this.txtInboxMessageContent.TabStop = false;
-            this.txtInboxMessageContent.TextChanged += new System.EventHandler(this.txtInboxMessageContent_TextChanged);
-            //
-            // lstMessagesInbox
-            //
-            this.lstMessagesInbox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.lstMessagesInbox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lstMessagesInbox.CheckBoxes = true;
-            this.lstMessagesInbox.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.clmMessageFrom,
-            this.clmMessageInboxSubject,
-            this.clmMessageInboxDate,
-            this.clmMessageInboxId});
-            this.lstMessagesInbox.ForeColor = System.Drawing.Color.Black;
-            this.lstMessagesInbox.FullRowSelect = true;
-            this.lstMessagesInbox.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
-            this.lstMessagesInbox.HideSelection = false;
-            this.lstMessagesInbox.Location = new System.Drawing.Point(5, 35);
-            this.lstMessagesInbox.MultiSelect = false;
-            this.lstMessagesInbox.Name = "lstMessagesInbox";
-            this.lstMessagesInbox.Size = new System.Drawing.Size(736, 331);
-            this.lstMessagesInbox.TabIndex = 1;
-            this.lstMessagesInbox.TabStop = false;
-            this.lstMessagesInbox.UseCompatibleStateImageBehavior = false;
-            this.lstMessagesInbox.View = System.Windows.Forms.View.Details;
-            this.lstMessagesInbox.SelectedIndexChanged += new System.EventHandler(this.lstMessagesInbox_SelectedIndexChanged);
-            //
-            // clmMessageFrom
-            //
-            this.clmMessageFrom.Text = "From";
-            this.clmMessageFrom.Width = 202;
-            //
-            // clmMessageInboxSubject
-            //
-            this.clmMessageInboxSubject.Text = "Subject";
-            this.clmMessageInboxSubject.Width = 320;
-            //
-            // clmMessageInboxDate
-            //
-            this.clmMessageInboxDate.Text = "Sever Date";
-            this.clmMessageInboxDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.clmMessageInboxDate.Width = 118;
-            //
-            // clmMessageInboxId
-            //
-            this.clmMessageInboxId.Text = "#id";
-            this.clmMessageInboxId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.clmMessageInboxId.Width = 76;
-            //
-            // btnReceiveMessages
-            //
-            this.btnReceiveMessages.Location = new System.Drawing.Point(5, 6);
-            this.btnReceiveMessages.Name = "btnReceiveMessages";
-            this.btnReceiveMessages.Size = new System.Drawing.Size(123, 23);
-            this.btnReceiveMessages.TabIndex = 0;
-            this.btnReceiveMessages.TabStop = false;
-            this.btnReceiveMessages.Text = "Receive Messages";
-            this.btnReceiveMessages.UseVisualStyleBackColor = true;
-            this.btnReceiveMessages.Click += new System.EventHandler(this.btnReceiveMessages_Click);
-            //
-            // tabMessagesSent
-            //
-            this.tabMessagesSent.Controls.Add(this.btnSentRemove);
-            this.tabMessagesSent.Controls.Add(this.txtSentMessage);
-            this.tabMessagesSent.Controls.Add(this.lstSentMessages);
-            this.tabMessagesSent.Location = new System.Drawing.Point(4, 22);
-            this.tabMessagesSent.Name = "tabMessagesSent";
-            this.tabMessagesSent.Padding = new System.Windows.Forms.Padding(3);
-            this.tabMessagesSent.Size = new System.Drawing.Size(747, 608);
-            this.tabMessagesSent.TabIndex = 1;
-            this.tabMessagesSent.Text = "Sent";
-            this.tabMessagesSent.UseVisualStyleBackColor = true;
-            //
-            // btnSentRemove
-            //
-            this.btnSentRemove.Location = new System.Drawing.Point(617, 6);
-            this.btnSentRemove.Name = "btnSentRemove";
-            this.btnSentRemove.Size = new System.Drawing.Size(124, 23);
-            this.btnSentRemove.TabIndex = 5;
-            this.btnSentRemove.TabStop = false;
-            this.btnSentRemove.Text = "Remove Selected";
-            this.btnSentRemove.UseVisualStyleBackColor = true;
-            this.btnSentRemove.Click += new System.EventHandler(this.btnSentRemove_Click);
-            //
-            // txtSentMessage
-            //
-            this.txtSentMessage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtSentMessage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtSentMessage.ForeColor = System.Drawing.Color.Black;
-            this.txtSentMessage.Location = new System.Drawing.Point(5, 373);
-            this.txtSentMessage.Multiline = true;
-            this.txtSentMessage.Name = "txtSentMessage";
-            this.txtSentMessage.ReadOnly = true;
-            this.txtSentMessage.Size = new System.Drawing.Size(736, 229);
-            this.txtSentMessage.TabIndex = 4;
-            //
-            // lstSentMessages
-            //
-            this.lstSentMessages.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.lstSentMessages.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lstSentMessages.CheckBoxes = true;
-            this.lstSentMessages.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.clmSentTo,
-            this.clmSentSubject,
-            this.clmSentDate,
-            this.clmSentMessageId});
-            this.lstSentMessages.ForeColor = System.Drawing.Color.Black;
-            this.lstSentMessages.FullRowSelect = true;
-            this.lstSentMessages.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
-            this.lstSentMessages.HideSelection = false;
-            this.lstSentMessages.Location = new System.Drawing.Point(5, 35);
-            this.lstSentMessages.Name = "lstSentMessages";
-            this.lstSentMessages.Size = new System.Drawing.Size(736, 331);
-            this.lstSentMessages.TabIndex = 3;
-            this.lstSentMessages.UseCompatibleStateImageBehavior = false;
-            this.lstSentMessages.View = System.Windows.Forms.View.Details;
-            this.lstSentMessages.SelectedIndexChanged += new System.EventHandler(this.lstSentMessages_SelectedIndexChanged);
-            //
-            // clmSentTo
-            //
-            this.clmSentTo.Text = "To";
-            this.clmSentTo.Width = 202;
-            //
-            // clmSentSubject
-            //
-            this.clmSentSubject.Text = "Subject";
-            this.clmSentSubject.Width = 320;
-            //
-            // clmSentDate
-            //
-            this.clmSentDate.Text = "Date";
-            this.clmSentDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.clmSentDate.Width = 118;
-            //
-            // clmSentMessageId
-            //
-            this.clmSentMessageId.Text = "#id";
-            this.clmSentMessageId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.clmSentMessageId.Width = 76;
-            //
-            // tabMessagesNew
-            //
-            this.tabMessagesNew.Controls.Add(this.btnSendMessage);
-            this.tabMessagesNew.Controls.Add(this.lblSecurityText);
-            this.tabMessagesNew.Controls.Add(this.label87);
-            this.tabMessagesNew.Controls.Add(this.label86);
-            this.tabMessagesNew.Controls.Add(this.txtMessageContext);
-            this.tabMessagesNew.Controls.Add(this.label85);
-            this.tabMessagesNew.Controls.Add(this.txtSecurityCode);
-            this.tabMessagesNew.Controls.Add(this.txtMessageJubject);
-            this.tabMessagesNew.Controls.Add(this.label84);
-            this.tabMessagesNew.Controls.Add(this.cmbMessageTo);
-            this.tabMessagesNew.Controls.Add(this.label83);
-            this.tabMessagesNew.Location = new System.Drawing.Point(4, 22);
-            this.tabMessagesNew.Name = "tabMessagesNew";
-            this.tabMessagesNew.Padding = new System.Windows.Forms.Padding(3);
-            this.tabMessagesNew.Size = new System.Drawing.Size(747, 608);
-            this.tabMessagesNew.TabIndex = 2;
-            this.tabMessagesNew.Text = "Compose";
-            this.tabMessagesNew.UseVisualStyleBackColor = true;
-            //
-            // btnSendMessage
-            //
-            this.btnSendMessage.Location = new System.Drawing.Point(666, 579);
-            this.btnSendMessage.Name = "btnSendMessage";
-            this.btnSendMessage.Size = new System.Drawing.Size(75, 23);
-            this.btnSendMessage.TabIndex = 5;
-            this.btnSendMessage.Text = "Send";
-            this.btnSendMessage.UseVisualStyleBackColor = true;
-            this.btnSendMessage.Click += new System.EventHandler(this.btnSendMessage_Click);
-            //
-            // lblSecurityText
-            //
-            this.lblSecurityText.AutoSize = true;
-            this.lblSecurityText.Location = new System.Drawing.Point(305, 584);
-            this.lblSecurityText.Name = "lblSecurityText";
-            this.lblSecurityText.Size = new System.Drawing.Size(31, 13);
-            this.lblSecurityText.TabIndex = 7;
-            this.lblSecurityText.Text = "1678";
-            //
-            // label87
-            //
-            this.label87.AutoSize = true;
-            this.label87.Location = new System.Drawing.Point(264, 584);
-            this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(35, 13);
-            this.label87.TabIndex = 7;
-            this.label87.Text = "Enter:";
-            //
-            // label86
-            //
-            this.label86.AutoSize = true;
-            this.label86.Location = new System.Drawing.Point(4, 584);
-            this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(76, 13);
-            this.label86.TabIndex = 6;
-            this.label86.Text = "Security Code:";
-            //
-            // txtMessageContext
-            //
-            this.txtMessageContext.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtMessageContext.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtMessageContext.Location = new System.Drawing.Point(7, 127);
-            this.txtMessageContext.MaxLength = 2000;
-            this.txtMessageContext.Multiline = true;
-            this.txtMessageContext.Name = "txtMessageContext";
-            this.txtMessageContext.Size = new System.Drawing.Size(734, 445);
-            this.txtMessageContext.TabIndex = 3;
-            //
-            // label85
-            //
-            this.label85.AutoSize = true;
-            this.label85.Location = new System.Drawing.Point(4, 106);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(50, 13);
-            this.label85.TabIndex = 4;
-            this.label85.Text = "Message";
-            //
-            // txtSecurityCode
-            //
-            this.txtSecurityCode.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtSecurityCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtSecurityCode.ForeColor = System.Drawing.Color.Black;
-            this.txtSecurityCode.Location = new System.Drawing.Point(86, 582);
-            this.txtSecurityCode.Name = "txtSecurityCode";
-            this.txtSecurityCode.Size = new System.Drawing.Size(151, 20);
-            this.txtSecurityCode.TabIndex = 4;
-            //
-            // txtMessageJubject
-            //
-            this.txtMessageJubject.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtMessageJubject.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtMessageJubject.ForeColor = System.Drawing.Color.Black;
-            this.txtMessageJubject.Location = new System.Drawing.Point(7, 78);
-            this.txtMessageJubject.MaxLength = 50;
-            this.txtMessageJubject.Name = "txtMessageJubject";
-            this.txtMessageJubject.Size = new System.Drawing.Size(372, 20);
-            this.txtMessageJubject.TabIndex = 2;
-            //
-            // label84
-            //
-            this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(4, 57);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(46, 13);
-            this.label84.TabIndex = 2;
-            this.label84.Text = "Subject:";
-            //
-            // cmbMessageTo
-            //
-            this.cmbMessageTo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.cmbMessageTo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbMessageTo.ForeColor = System.Drawing.Color.Black;
-            this.cmbMessageTo.FormattingEnabled = true;
-            this.cmbMessageTo.Location = new System.Drawing.Point(7, 28);
-            this.cmbMessageTo.Name = "cmbMessageTo";
-            this.cmbMessageTo.Size = new System.Drawing.Size(372, 21);
-            this.cmbMessageTo.TabIndex = 1;
-            //
-            // label83
-            //
-            this.label83.AutoSize = true;
-            this.label83.Location = new System.Drawing.Point(4, 7);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(87, 13);
-            this.label83.TabIndex = 0;
-            this.label83.Text = "Send To: (target)";
-            //
-            // pnlWeb
-            //
-            this.pnlWeb.Controls.Add(this.tabWeb);
-            this.pnlWeb.Location = new System.Drawing.Point(185, 60);
-            this.pnlWeb.Name = "pnlWeb";
-            this.pnlWeb.Size = new System.Drawing.Size(755, 634);
-            this.pnlWeb.TabIndex = 20;
-            this.pnlWeb.Visible = false;
-            //
-            // tabWeb
-            //
-            this.tabWeb.Controls.Add(this.tabWebEmail);
-            this.tabWeb.Controls.Add(this.tabWebFtp);
-            this.tabWeb.Controls.Add(this.tabWebPage);
-            this.tabWeb.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabWeb.Location = new System.Drawing.Point(0, 0);
-            this.tabWeb.Name = "tabWeb";
-            this.tabWeb.SelectedIndex = 0;
-            this.tabWeb.Size = new System.Drawing.Size(755, 634);
-            this.tabWeb.TabIndex = 0;
-            //
-            // tabWebEmail
-            //
-            this.tabWebEmail.Controls.Add(this.txtPhpTemplate);
-            this.tabWebEmail.Controls.Add(this.btnRemotestAccount);
-            this.tabWebEmail.Controls.Add(this.btnRemotestOnlineWS);
-            this.tabWebEmail.Controls.Add(this.btnRemotestLocalWS);
-            this.tabWebEmail.Controls.Add(this.btnRemotestEmail);
-            this.tabWebEmail.Controls.Add(this.btnSendEmail);
-            this.tabWebEmail.Controls.Add(this.groupBox6);
-            this.tabWebEmail.Controls.Add(this.grpRemoteOnline);
-            this.tabWebEmail.Controls.Add(this.grpRemoteLocal);
-            this.tabWebEmail.Controls.Add(this.grpRemoteAccount);
-            this.tabWebEmail.Controls.Add(this.grpRemoteMail);
-            this.tabWebEmail.Controls.Add(this.pictureBox3);
-            this.tabWebEmail.Controls.Add(this.label108);
-            this.tabWebEmail.Controls.Add(this.label95);
-            this.tabWebEmail.Location = new System.Drawing.Point(4, 22);
-            this.tabWebEmail.Name = "tabWebEmail";
-            this.tabWebEmail.Padding = new System.Windows.Forms.Padding(3);
-            this.tabWebEmail.Size = new System.Drawing.Size(747, 608);
-            this.tabWebEmail.TabIndex = 0;
-            this.tabWebEmail.Text = "  Remote Status  ";
-            this.tabWebEmail.UseVisualStyleBackColor = true;
-            //
-            // txtPhpTemplate
-            //
-            this.txtPhpTemplate.Location = new System.Drawing.Point(551, 437);
-            this.txtPhpTemplate.Multiline = true;
-            this.txtPhpTemplate.Name = "txtPhpTemplate";
-            this.txtPhpTemplate.ReadOnly = true;
-            this.txtPhpTemplate.Size = new System.Drawing.Size(188, 163);
-            this.txtPhpTemplate.TabIndex = 17;
-            this.txtPhpTemplate.Text = resources.GetString("txtPhpTemplate.Text");
-            this.txtPhpTemplate.Visible = false;
-            //
-            // btnRemotestAccount
-            //
-            this.btnRemotestAccount.Location = new System.Drawing.Point(650, 381);
-            this.btnRemotestAccount.Name = "btnRemotestAccount";
-            this.btnRemotestAccount.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestAccount.TabIndex = 16;
-            this.btnRemotestAccount.TabStop = false;
-            this.btnRemotestAccount.Text = "Test: Account";
-            this.btnRemotestAccount.UseVisualStyleBackColor = true;
-            this.btnRemotestAccount.Click += new System.EventHandler(this.btnRemotestAccount_Click);
-            //
-            // btnRemotestOnlineWS
-            //
-            this.btnRemotestOnlineWS.Location = new System.Drawing.Point(650, 409);
-            this.btnRemotestOnlineWS.Name = "btnRemotestOnlineWS";
-            this.btnRemotestOnlineWS.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestOnlineWS.TabIndex = 16;
-            this.btnRemotestOnlineWS.TabStop = false;
-            this.btnRemotestOnlineWS.Text = "Test: Onl. WS";
-            this.btnRemotestOnlineWS.UseVisualStyleBackColor = true;
-            this.btnRemotestOnlineWS.Click += new System.EventHandler(this.btnRemotestOnlineWS_Click);
-            //
-            // btnRemotestLocalWS
-            //
-            this.btnRemotestLocalWS.Location = new System.Drawing.Point(551, 409);
-            this.btnRemotestLocalWS.Name = "btnRemotestLocalWS";
-            this.btnRemotestLocalWS.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestLocalWS.TabIndex = 16;
-            this.btnRemotestLocalWS.TabStop = false;
-            this.btnRemotestLocalWS.Text = "Test: Local WS";
-            this.btnRemotestLocalWS.UseVisualStyleBackColor = true;
-            this.btnRemotestLocalWS.Click += new System.EventHandler(this.btnRemotestLocalWS_Click);
-            //
-            // btnRemotestEmail
-            //
-            this.btnRemotestEmail.Location = new System.Drawing.Point(551, 381);
-            this.btnRemotestEmail.Name = "btnRemotestEmail";
-            this.btnRemotestEmail.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestEmail.TabIndex = 16;
-            this.btnRemotestEmail.TabStop = false;
-            this.btnRemotestEmail.Text = "Test: E-mail";
-            this.btnRemotestEmail.UseVisualStyleBackColor = true;
-            this.btnRemotestEmail.Click += new System.EventHandler(this.btnRemotestEmail_Click);
-            //
-            // btnSendEmail
-            //
-            this.btnSendEmail.Location = new System.Drawing.Point(551, 342);
-            this.btnSendEmail.Name = "btnSendEmail";
-            this.btnSendEmail.Size = new System.Drawing.Size(190, 33);
-            this.btnSendEmail.TabIndex = 0;
-            this.btnSendEmail.TabStop = false;
-            this.btnSendEmail.Text = "Create Test Message";
-            this.btnSendEmail.UseVisualStyleBackColor = true;
-            this.btnSendEmail.Click += new System.EventHandler(this.btnSendEmail_Click);
-            //
-            // groupBox6
-            //
-            this.groupBox6.Controls.Add(this.barNextRemote);
-            this.groupBox6.Controls.Add(this.btnRemoteStop);
-            this.groupBox6.Controls.Add(this.btnRemoteStart);
-            this.groupBox6.Controls.Add(this.imgRemoteOnOff);
-            this.groupBox6.Controls.Add(this.btnRemoteSave);
-            this.groupBox6.Controls.Add(this.label107);
-            this.groupBox6.Controls.Add(this.cmbRemotePeriod);
-            this.groupBox6.Controls.Add(this.cmbRemoteType);
-            this.groupBox6.Controls.Add(this.label106);
-            this.groupBox6.Location = new System.Drawing.Point(551, 71);
-            this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(190, 263);
-            this.groupBox6.TabIndex = 15;
-            this.groupBox6.TabStop = false;
-            this.groupBox6.Text = "Setup";
-            //
-            // barNextRemote
-            //
-            this.barNextRemote.Location = new System.Drawing.Point(18, 165);
-            this.barNextRemote.Name = "barNextRemote";
-            this.barNextRemote.Size = new System.Drawing.Size(155, 23);
-            this.barNextRemote.TabIndex = 21;
-            this.barNextRemote.Visible = false;
-            //
-            // btnRemoteStop
-            //
-            this.btnRemoteStop.Enabled = false;
-            this.btnRemoteStop.Location = new System.Drawing.Point(98, 198);
-            this.btnRemoteStop.Name = "btnRemoteStop";
-            this.btnRemoteStop.Size = new System.Drawing.Size(75, 23);
-            this.btnRemoteStop.TabIndex = 20;
-            this.btnRemoteStop.Text = "Stop";
-            this.btnRemoteStop.UseVisualStyleBackColor = true;
-            this.btnRemoteStop.Click += new System.EventHandler(this.btnRemoteStop_Click);
-            //
-            // btnRemoteStart
-            //
-            this.btnRemoteStart.Location = new System.Drawing.Point(18, 198);
-            this.btnRemoteStart.Name = "btnRemoteStart";
-            this.btnRemoteStart.Size = new System.Drawing.Size(75, 23);
-            this.btnRemoteStart.TabIndex = 20;
-            this.btnRemoteStart.Text = "Start";
-            this.btnRemoteStart.UseVisualStyleBackColor = true;
-            this.btnRemoteStart.Click += new System.EventHandler(this.btnRemoteStart_Click);
-            //
-            // imgRemoteOnOff
-            //
-            this.imgRemoteOnOff.Image = global::valbeNex.Properties.Resources.off;
-            this.imgRemoteOnOff.Location = new System.Drawing.Point(130, 233);
-            this.imgRemoteOnOff.Name = "imgRemoteOnOff";
-            this.imgRemoteOnOff.Size = new System.Drawing.Size(54, 24);
-            this.imgRemoteOnOff.TabIndex = 19;
-            this.imgRemoteOnOff.TabStop = false;
-            //
-            // btnRemoteSave
-            //
-            this.btnRemoteSave.Location = new System.Drawing.Point(58, 133);
-            this.btnRemoteSave.Name = "btnRemoteSave";
-            this.btnRemoteSave.Size = new System.Drawing.Size(75, 23);
-            this.btnRemoteSave.TabIndex = 18;
-            this.btnRemoteSave.Text = "Save";
-            this.btnRemoteSave.UseVisualStyleBackColor = true;
-            this.btnRemoteSave.Click += new System.EventHandler(this.btnRemoteSave_Click);
-            //
-            // label107
-            //
-            this.label107.AutoSize = true;
-            this.label107.Location = new System.Drawing.Point(6, 80);
-            this.label107.Name = "label107";
-            this.label107.Size = new System.Drawing.Size(82, 13);
-            this.label107.TabIndex = 2;
-            this.label107.Text = "Sending Period:";
-            //
-            // cmbRemotePeriod
-            //
-            this.cmbRemotePeriod.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.cmbRemotePeriod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRemotePeriod.FormattingEnabled = true;
-            this.cmbRemotePeriod.Items.AddRange(new object[] {
-            "5 minutes",
-            "10 minutes",
-            "30 minutes",
-            "1 hour",
-            "2 hours",
-            "3 hours",
-            "4 hours",
-            "8 hours",
-            "12 hours",
-            "24 hours"});
-            this.cmbRemotePeriod.Location = new System.Drawing.Point(9, 97);
-            this.cmbRemotePeriod.Name = "cmbRemotePeriod";
-            this.cmbRemotePeriod.Size = new System.Drawing.Size(173, 21);
-            this.cmbRemotePeriod.TabIndex = 17;
-            //
-            // cmbRemoteType
-            //
-            this.cmbRemoteType.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.cmbRemoteType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRemoteType.FormattingEnabled = true;
-            this.cmbRemoteType.Items.AddRange(new object[] {
-            "E-mail",
-            "Account",
-            "Local WebServer",
-            "Online WebServer"});
-            this.cmbRemoteType.Location = new System.Drawing.Point(9, 41);
-            this.cmbRemoteType.Name = "cmbRemoteType";
-            this.cmbRemoteType.Size = new System.Drawing.Size(173, 21);
-            this.cmbRemoteType.TabIndex = 16;
-            //
-            // label106
-            //
-            this.label106.AutoSize = true;
-            this.label106.Location = new System.Drawing.Point(6, 22);
-            this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(74, 13);
-            this.label106.TabIndex = 0;
-            this.label106.Text = "Remote Type:";
-            //
-            // grpRemoteOnline
-            //
-            this.grpRemoteOnline.Controls.Add(this.txtRemoteOnlineDescr);
-            this.grpRemoteOnline.Controls.Add(this.picRemoteSelectedWeb);
-            this.grpRemoteOnline.Controls.Add(this.pictureBox7);
-            this.grpRemoteOnline.Controls.Add(this.label103);
-            this.grpRemoteOnline.Controls.Add(this.label102);
-            this.grpRemoteOnline.Controls.Add(this.label105);
-            this.grpRemoteOnline.Controls.Add(this.label104);
-            this.grpRemoteOnline.Controls.Add(this.txtRemoteOnlFtpHost);
-            this.grpRemoteOnline.Controls.Add(this.label99);
+
+            updater = new WebUpdater(host);
+
+            // LoadIni always sets these two keys, with a default of "1", so the lookups cannot
+            // miss. Any value other than "1" turns that check off.
+            updater.ManagerVersion = config["ini_update_manager"].ToString() == "1";
+            updater.PriraroVersion = config["ini_update_priraro"].ToString() == "1";
+            updater.ThisVersion = version;
+
+            // The update check runs on a background thread at lowest priority so that a slow or
+            // unreachable update host does not freeze the UI. As a background thread, it does not
+            // keep the process alive at exit.
+            if (updater.NeedCheckUpdate())
+            {
+                Thread threadChecker = new Thread(new ThreadStart(CheckUpdate));
+                threadChecker.IsBackground = true;
+                threadChecker.Priority = ThreadPriority.Lowest;
+                threadChecker.Start();
+            }
+        }
+        /// <summary>
+        /// Saves the designer position and size before applying the saved window layout. The stored
+        /// value is either "maxim" or "left,top;widthxheight", for example "10,20;800x600". Any
+        /// other shape is ignored and the designer layout stays.
+        /// </summary>
+        private void WindowInit()
+        {
+            windowDefault[0] = Left;
+            windowDefault[1] = Top;
+            windowDefault[2] = Width;
+            windowDefault[3] = Height;
+
+            if (config.ContainsKey("ini_window"))
+            {
+                string windowName = config["ini_window"].ToString();
+                if (windowName == "maxim")
+                {
+                    WindowState = FormWindowState.Maximized;
+                }
+                else
+                {
+                    string[] wLocSize = windowName.Split(';');
+                    if (wLocSize.Length == 2)
+                    {
+                        string[] wLoc = wLocSize[0].Split(',');
+                        string[] wSize = wLocSize[1].Split('x');
+                        if (wLoc.Length == 2 && wSize.Length == 2)
+                        {
+                            // Convert.ToInt16 throws on values that are not numbers or lie outside
+                            // -32768..32767. Nothing catches that here, so a malformed ini_window
+                            // value stops startup.
+                            StartPosition = FormStartPosition.Manual;
+                            Left = Convert.ToInt16(wLoc[0]);
+                            Top = Convert.ToInt16(wLoc[1]);
+                            Width = Convert.ToInt16(wSize[0]);
+                            Height = Convert.ToInt16(wSize[1]);
+                        }
+                    }
+                }
+            }
+            // Position saving starts only after the saved layout has been applied, so restoring
+            // the layout is not itself recorded as a user move.
+            winPosition.SetEnable(true);
+        }
+        private void LoggerInit()
+        {
+            ml = new PriraroLogger(txtPriraroLog, txtWatchDog, barPriraroTraffic);
+            nl = new NewCsLogger(txtNewCsLog, btnNewCsLogStart, btnNewCsLogStop);
+        }
+        /// <summary>
+        /// Clear comes first so the Add calls below cannot throw on duplicate keys. Every path
+        /// below is relative to the working directory.
+        /// </summary>
+        private void ConfigInit()
+        {
+            config.Clear();
+            config.Add("appTitle", "PRIRARO Manager v" + version);
+            config.Add("profilesFile", @"settings/profiles.txt");
+            config.Add("ini", @"settings/settings.ini");
+            config.Add("ident.info", @"settings/ident.info");
+            config.Add("channelinfo", @"settings/CCcam.channelinfo");
+            config.Add("weblinks", @"settings/web.txt");
+            config.Add("profileName", "");
+            config.Add("adddatahelp", @"settings/add.data.example");
+            config.Add("alerts", @"settings/alerts.txt");
+            config.Add("remote", @"settings/remote.txt");
+            config.Add("ftpclient_temp", @"temp/file_edit_view.tmp");
+
+            config.Add("statistics_history", @"statistics/history.txt");
+            config.Add("statistics_peers", @"statistics/peers.txt");
+            config.Add("statistics_online", @"statistics/online.txt");
+
+            config.Add("fav_little_on", @"images/fav_little_on.gif");
+            config.Add("fav_little_off", @"images/fav_little_off.gif");
+
+            // Empty profile, settings and alert files are created up front, so the later
+            // getFileContent calls find them and do not raise the "does not exist" message box.
+            if (!File.Exists(config["profilesFile"].ToString()))
+                File.Create(config["profilesFile"].ToString()).Close();
+            if (!File.Exists(config["ini"].ToString()))
+                File.Create(config["ini"].ToString()).Close();
+            if (!File.Exists(config["ini"].ToString()))
+                File.Create(config["ini"].ToString()).Close();
+            if (!File.Exists(config["alerts"].ToString()))
+                File.Create(config["alerts"].ToString()).Close();
+
+            peerColor.Add("offline", Color.FromArgb(223, 223, 223));
+            peerColor.Add("local", Color.FromArgb(62, 253, 62));
+            peerColor.Add("nolocal", Color.FromArgb(100, 140, 250));
+            peerColor.Add("nocard", Color.FromArgb(245, 255, 85));
+            peerColor.Add("another", Color.FromArgb(253, 195, 62));
+
+            lblProviderName.Text = "---";
+            cmbAddDataGaction.SelectedIndex = 0;
+            this.Text = config["appTitle"].ToString();
+        }
+        /// <summary>
+        /// Each line is split as key=value, and only the first two pieces are kept. So "a=b=c"
+        /// stores "b". Lines with no '=' are skipped. Keys are stored with an "ini_" prefix, so
+        /// "language=German" becomes ini_language. When a key repeats, the last line wins.
+        /// </summary>
+        private void LoadIni()
+        {
+            string text = getFileContent(config["ini"].ToString()).Trim();
+            string[] lines = text.Split('\n');
+
+            foreach (string oneLine in lines)
+            {
+                string rLine = oneLine.Trim();
+                string[] parts = rLine.Split('=');
+                if (parts.Length < 2) continue;
+                AddConfig("ini_" + parts[0].Trim(), parts[1].Trim());
+            }
+            // Defaults are applied after parsing, so they never override a value read from the
+            // file.
+            SetDefaultIni("ini_update_manager", "1");
+            SetDefaultIni("ini_update_priraro", "1");
+            SetDefaultIni("ini_ecmpid", "ecm/pid");
+            SetDefaultIni("ini_language", "English");
+            // host= in settings.ini points the program at another maker's host.
+            if (config.ContainsKey("ini_host")) host = config["ini_host"].ToString();
+            // mailserver= (host or host:port) points the E-mail remote type at another mail server.
+            if (config.ContainsKey("ini_mailserver")) mailServer = config["ini_mailserver"].ToString();
+        }
+        private void SetDefaultIni(string key, string value)
+        {
+            if (!config.ContainsKey(key)) config.Add(key, value);
+        }
+        /// <summary>
+        /// Adds the key or overwrites it, and trims both sides. This lets repeated keys replace
+        /// earlier values instead of throwing.
+        /// </summary>
+        private void AddConfig(string key, string value)
+        {
+            key = key.Trim();
+            value = value.Trim();
+            if (!config.ContainsKey(key))
+            {
+                config.Add(key, value);
+            }
+            else
+            {
+                config[key] = value;
+            }
+        }
+
+        /// <summary>
+        /// The alerts file holds blocks that begin with "Profile=name". The lines after the current
+        /// profile's header (the whole line), up to the next "Profile=" line, become the alert keys.
+        /// When no profile is active, the existing list is left unchanged.
+        /// </summary>
+        private void InsertAlerts()
+        {
+            if (config["profileName"].ToString() == "") return;
+
+            string text = getFileContent(config["alerts"].ToString()).Trim();
+            string[] lines = text.Split('\n');
+
+            string line;
+            string token = "Profile=" + config["profileName"].ToString();
+            bool activate = false;
+
+            alertList.Clear();
+
+            // Blank lines inside the active block are added too, as an empty key.
+            foreach (string sok in lines)
+            {
+                line = sok.Trim();
+                if (activate)
+                {
+                    if (line.StartsWith("Profile=")) break;
+                    if (!alertList.ContainsKey(line))
+                        alertList.Add(line, "alert");
+                }
+                else
+                {
+                    if (line == token) activate = true;
+                }
+            }
+        }
+        /// <summary>
+        /// The fixed offsets leave room for the side menu and the header and footer bars. Width is
+        /// set only on panels that stretch horizontally.
+        /// </summary>
+        private void resizePanels(int width, int height)
+        {
+            pnlStatInfo.Width = width - 205;
+            pnlStatInfo.Height = height - 106;
+
+            pnlPriraroLog.Width = width - 205;
+            pnlPriraroLog.Height = height - 106;
+
+            pnlNewCsLog.Width = width - 205;
+            pnlNewCsLog.Height = height - 106;
+
+            pnlConfigFiles.Width = width - 202;
+            pnlConfigFiles.Height = height - 106;
+
+            pnlWeb.Width = width - 202;
+            pnlWeb.Height = height - 106;
+
+            pnlCards.Height = height - 106;
+            pnlStatus.Height = height - 106;
+            pnlPeers.Height = height - 107;
+        }
+        private void hideAllPanles()
+        {
+            pnlProfiles.Visible = false;
+            pnlStatus.Visible = false;
+            pnlStatInfo.Visible = false;
+            pnlCards.Visible = false;
+            pnlPriraroLog.Visible = false;
+            pnlNewCsLog.Visible = false;
+            pnlConfigFiles.Visible = false;
+            pnlPeers.Visible = false;
+            pnlAddData.Visible = false;
+            pnlMessages.Visible = false;
+            pnlWeb.Visible = false;
+        }
+        private void ShowAllConfig()
+        {
+            ShowAllConfig("", config);
+        }
+        private void ShowAllConfig(string filename)
+        {
+            ShowAllConfig(filename, config);
+        }
+        private void ShowAllConfig(string filename, Hashtable variable)
+        {
+            string text = "Config values:\r\n==========================\r\n";
+            // The keys are Hashtable keys, so their order is not stable between runs.
+            foreach (string key in variable.Keys)
+            {
+                text += "\r\n" + key + ": " + variable[key];
+            }
+            if (filename == "")
+            {
+                MessageBox.Show(text);
+            }
+            else
+            {
+                // The file goes into the relative temp folder. If that folder is missing,
+                // StreamWriter throws.
+                TextWriter tw = new StreamWriter(@"temp/" + filename);
+                tw.Write(text);
+                tw.Close();
+            }
+        }
+        private void changeButtonColor(string selected)
+        {
+            hideAllPanles();
+            foreach (Button but in panelMainMenu.Controls)
+            {
+                if (but.Text.ToString() != selected)
+                {
+                    but.BackColor = Color.FromArgb(224, 224, 224);
+                }
+                else
+                {
+                    but.BackColor = Color.FromArgb(177, 217, 202);
+                    lblPageName.Text = "[ " + selected + " ]";
+                }
+            }
+        }
+        public string getFileContent(string filename)
+        {
+            return getFileContent(filename, true);
+        }
+        /// <summary>
+        /// showError is never read, so a missing file always shows a message box. In every case a
+        /// missing file returns "".
+        /// </summary>
+        public string getFileContent(string filename, bool showError)
+        {
+            string text = "";
+            if (!File.Exists(filename))
+            {
+                MessageBox.Show("The file \"" + filename + "\" does not exists!", "File Error:");
+            }
+            else
+            {
+                TextReader tr = new StreamReader(filename);
+                text = tr.ReadToEnd();
+                tr.Close();
+            }
+            return text;
+        }
+        /// <summary>
+        /// Each line of ident.info has the form "key;name". Any word of the name that occurs inside
+        /// the key is removed, so "0100;0100 Name" gives "Name". Markers are moved to the end:
+        /// "[NS] X" becomes "X [NS]". Lines that end up with an empty key or name are dropped. A
+        /// repeated key overwrites the earlier one.
+        /// </summary>
+        private void ProvidersInit()
+        {
+            string text = getFileContent(config["ident.info"].ToString()).Trim();
+            string[] lines = text.Split('\n');
+
+            foreach (string okl in lines)
+            {
+                string line = okl.Trim();
+                string[] parts = line.Split(';');
+                if (parts.Length != 2) continue;
+
+                string key = parts[0].Trim();
+                string val = parts[1].Trim();
+                string[] splitTEXT = val.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < splitTEXT.Length; i++)
+                    if (key.IndexOf(splitTEXT[i].Trim()) >= 0) val = val.Replace(splitTEXT[i], "");
+                val = val.Trim();
+                if (val.IndexOf("(Old)") >= 0) val = val.Replace("(Old)", "") + " (Old Card)";
+                if (val.IndexOf("(ID.Unused)") >= 0) val = val.Replace("(ID.Unused)", "") + " (ID.Unused)";
+                if (val.StartsWith("[NS]", StringComparison.Ordinal)) val = val.Substring(4).Trim() + " [NS]";
+                val = val.Replace("0500", "");
+                val = val.Trim();
+                if (val == "" || key == "") continue;
+                tableIdentInfo[key] = val;
+            }
+        }
+        /// <summary>
+        /// The rows alternate between the two listColor shades: even rows use the first, odd rows
+        /// the second. This has to be re-run after any sort or insert.
+        /// </summary>
+        private void setListColor(ListView lvObj)
+        {
+
+            for (int i = 0; i < lvObj.Items.Count; i++)
+            {
+                lvObj.Items[i].BackColor = Color.FromArgb(
+                    listColor[(i % 2)][0],
+                    listColor[(i % 2)][1],
+                    listColor[(i % 2)][2]
+                );
+            }
+        }
+        /// <summary>
+        /// Returns all tableShareOnl keys whose address matches, joined with commas and in the
+        /// SortedList's key order. Returns "" when nothing matches.
+        /// </summary>
+        private string getPeerKey(string address)
+        {
+            string key = "";
+            int no = 0;
+            shareOnlStruct st = new shareOnlStruct();
+            foreach (string Key in tableShareOnl.Keys)
+            {
+                st = (shareOnlStruct)tableShareOnl[Key];
+                if (st.address == address)
+                {
+                    key += (no == 0 ? "" : ",") + Key;
+                    no++;
+                }
+            }
+            return key;
+        }
+        /// <summary>
+        /// lastSort belongs to the caller and persists across clicks. Clicking the same column
+        /// again flips the order, and clicking a new column always starts descending. The top
+        /// visible item is captured by index before sorting, and that index is scrolled back to
+        /// afterwards. The row shown there may differ after the sort.
+        /// </summary>
+        public void listSroter(object sender, ColumnClickEventArgs e, ref int lastSort, bool reColor)
+        {
+
+            ListViewSorter Sorter = new ListViewSorter();
+            ListView xList = (ListView)sender;
+
+            // TopItem needs at least one item, so empty lists return here before it is read.
+            if (xList.Items.Count == 0) return;
+            int topItem = xList.TopItem.Index;
+
+            if (lastSort == e.Column)
+            {
+                if (xList.Sorting == SortOrder.Ascending)
+                    xList.Sorting = SortOrder.Descending;
+                else
+                    xList.Sorting = SortOrder.Ascending;
+            }
+            else
+            {
+                xList.Sorting = SortOrder.Descending;
+            }
+            lastSort = e.Column;
+
+            Sorter.ByColumn = e.Column;
+            xList.ListViewItemSorter = Sorter;
+            if (!(xList.ListViewItemSorter is ListViewSorter))
+                return;
+            Sorter = (ListViewSorter)xList.ListViewItemSorter;
+
+            ListViewItem lvItem = xList.Items[topItem];
+            xList.TopItem = lvItem;
+
+            if (reColor) setListColor(xList);
+        }
+        /// <summary>
+        /// Pads with leading zeros up to length, for example (7, 3) gives "007". Longer numbers are
+        /// never cut. A negative number gets its zeros before the minus sign.
+        /// </summary>
+        private string CreateZeros(int number, int length)
+        {
+            string no = number.ToString().Trim();
+            while (no.Length < length)
+            {
+                no = "0" + no;
+            }
+            return no;
+        }
+        private string putSpaces(string str, int length)
+        {
+            while (str.Length < length)
+            {
+                str = " " + str;
+            }
+            return str;
+        }
+        private string RemoveParants(string name)
+        {
+            name = NewCsLogger.removeBetween(name, "[", "]");
+            name = NewCsLogger.removeBetween(name, "(", ")");
+            name = name.Trim();
+            if (name.IndexOf('&') == name.Length - 1 && name.Length > 1) name = name.Substring(0, name.Length - 1);
+            return name;
+        }
+        /// <summary>
+        /// Both strings are parsed with Convert.ToDateTime in the current culture, and it throws on
+        /// bad input. For one day and 2:03:04 the result is " 1d 02:03:04". With no whole days it
+        /// is " 0d 02:03:04". The leading space lines up values below 10 days. A negative span is
+        /// not handled.
+        /// </summary>
+        private string GenerateTime(string time, string now)
+        {
+            DateTime Dtime = new DateTime();
+            Dtime = Convert.ToDateTime(time);
+            DateTime Dnow = new DateTime();
+            Dnow = Convert.ToDateTime(now);
+            TimeSpan ts = Dnow - Dtime;
+            time = (ts.Days < 10 ? " " : "") + (ts.Days > 0 ? ts.ToString().Replace(".", "d ") : "0d " + ts.ToString());
+            return time;
+        }
+        public static bool isEmail(string inputEmail)
+        {
+            string strRegex =
+                    "^([a-zA-Z0-9_\\-\\.]+)@((\\[[0-9]{1,3}" +
+                    "\\.[0-9]{1,3}\\.[0-9]{1,3}\\.)|(([a-zA-Z0-9\\-]+\\.)+))" +
+                    "([a-zA-Z]{2,4}|[0-9]{1,3})(\\]?)$";
+            Regex re = new Regex(strRegex);
+            if (re.IsMatch(inputEmail))
+                return (true);
+            else
+                return (false);
+        }
+        /// <summary>
+        /// Returns true only when every comma-separated fragment appears in error. For example,
+        /// "Unable,connect,server" needs all three words.
+        /// </summary>
+        private bool checkError(string error, string search)
+        {
+            string[] eArr = search.Split(',');
+            foreach (string eChar in eArr)
+                if (error.IndexOf(eChar.ToString()) < 0) return false;
+            return true;
+        }
+        /// <summary>
+        /// Wraps the value in single quotes for the remote shell and turns each ' into '\''. A null
+        /// value gives ''.
+        /// </summary>
+        private static string ShellQuote(string value)
+        {
+            return "'" + (value ?? "").Replace("'", "'\\''") + "'";
+        }
+        public bool FTPDownload(string filePath, string fileName)
+        {
+            return FTPDownload(filePath, fileName, true, null);
+        }
+        public bool FTPDownload(string filePath, string fileName, bool download)
+        {
+            return FTPDownload(filePath, fileName, download, null);
+        }
+        /// <summary>
+        /// The transfer is retried on a "(500)" error up to 5 attempts, with 100 ms between them.
+        /// Other errors are mapped to readable text and shown once. The method returns true only
+        /// when the transfer completes. When download is false, it only checks that the file can be
+        /// opened. The progress bar uses a fixed 0..200 scale.
+        /// </summary>
+        public bool FTPDownload(string filePath, string fileName, bool download, ProgressBar bar)
+        {
+            string ip = config["ipAddress"].ToString().Trim();
+            string ftpUser = config["ftpUser"].ToString().Trim();
+            string ftpPass = config["ftpPassword"].ToString().Trim();
+
+            string error;
+            bool ret = false;
+            bool retry = true;
+            int retryNum = 0;
+
+            while (retry)
+            {
+                retryNum++;
+                retry = false;
+                FileStream output = null;
+
+                try
+                {
+                    NetworkCredential login = new NetworkCredential(ftpUser, ftpPass);
+
+                    // fileName is joined after a "/", so a name with a leading "/" gives "//" in
+                    // the URI.
+                    Uri source = new Uri("ftp://" + ip + "/" + fileName);
+
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(source);
+                    request.Method = WebRequestMethods.Ftp.DownloadFile;
+                    request.UseBinary = true;
+                    request.Credentials = login;
+
+                    request.UsePassive = passiveFTP;
+
+                    FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                    Stream input = response.GetResponseStream();
+
+                    long fileSize = response.ContentLength;
+
+                    int buffInt = 4096;
+                    byte[] buffer = new byte[buffInt];
+                    int bytesRead;
+                    long part = 0;
+
+                    if (bar != null)
+                    {
+                        FtpInvoke(delegate
+                        {
+                            bar.Minimum = 0;
+                            bar.Value = 0;
+                            bar.Maximum = 200;
+                        });
+                    }
+                    if (download)
+                    {
+                        output = new FileStream(filePath, FileMode.Create);
+
+                        bytesRead = input.Read(buffer, 0, buffInt);
+
+                        if (bar == null)
+                        {
+                            while (bytesRead > 0)
+                            {
+                                output.Write(buffer, 0, bytesRead);
+                                bytesRead = input.Read(buffer, 0, buffInt);
+                            }
+                        }
+                        else
+                        {
+                            while (bytesRead > 0)
+                            {
+                                output.Write(buffer, 0, bytesRead);
+                                bytesRead = input.Read(buffer, 0, buffInt);
+                                // part counts the bytes of the next read rather than the one just
+                                // written. It reaches the full size only when the last, zero-byte
+                                // read happens. A server that gives no size (ContentLength -1)
+                                // leaves the bar at 0.
+                                part += bytesRead;
+                                if (fileSize > 0) FtpInvoke(delegate { bar.Value = (int)Math.Round(part * 200f / (float)fileSize); });
+                            }
+                        }
+                        output.Close();
+                    }
+                    input.Close();
+                    response.Close();
+                    request.Abort();
+                    ret = true;
+                    error = "";
+                }
+                catch (Exception exp)
+                {
+                    if (output != null) output.Close();
+                    error = exp.Message;
+                    if (checkError(error, "(500)") && retryNum < 5)
+                    {
+                        Thread.Sleep(100);
+                        retry = true;
+                    }
+                    else
+                    {
+                        if (checkError(error, "(530)")) error = "Invalid FTP User and/or Password!";
+                        else if (checkError(error, "(550)")) error = "The \"" + fileName + "\" file not found!";
+                        else if (checkError(error, "(500)")) error = "Network response error (Error:500)!";
+                        else if (checkError(error, "Unable,connect,server")) error = "Can't connect to \"" + ip + "\" IP Address";
+                        MessageBox.Show(error, "PRIRARO Manager: Network Error!");
+                    }
+                }
+            }
+            return ret;
+        }
+        public void FTPUpload(string tempFile, string filePath)
+        {
+            FTPUpload(tempFile, filePath, "", null);
+        }
+        public void FTPUpload(string tempFile, string filePath, string chmod)
+        {
+            FTPUpload(tempFile, filePath, chmod, null);
+        }
+        /// <summary>
+        /// A blank path is ignored, and a relative path gets a leading "/". The whole local file is
+        /// read into memory first. In progress mode it is sent in 1024-byte blocks. For example,
+        /// 2500 bytes gives 3 blocks, and the last one has 1024 - (3072 - 2500) = 452 bytes.
+        /// </summary>
+        public void FTPUpload(string tempFile, string filePath, string chmod, ProgressBar bar)
+        {
+            string ip = config["ipAddress"].ToString();
+            string ftpUser = config["ftpUser"].ToString();
+            string ftpPass = config["ftpPassword"].ToString();
+            if (filePath.Trim() == "") return;
+            if (filePath.Substring(0, 1) != "/") filePath = "/" + filePath.Trim();
+
+            bool retry = true;
+            int retryNum = 0;
+
+            while (retry)
+            {
+                retry = false;
+                retryNum++;
+                FileStream stream = null;
+
+                try
+                {
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + filePath));
+
+                    request.Method = WebRequestMethods.Ftp.UploadFile;
+                    request.Credentials = new NetworkCredential(ftpUser, ftpPass);
+                    request.UsePassive = passiveFTP;
+
+                    request.UseBinary = true;
+                    request.KeepAlive = false;
+
+                    stream = File.OpenRead(tempFile);
+                    byte[] buffer = new byte[stream.Length];
+                    stream.Read(buffer, 0, buffer.Length);
+                    stream.Close();
+
+                    Stream reqStream = request.GetRequestStream();
+
+                    if (bar == null)
+                    {
+                        reqStream.Write(buffer, 0, buffer.Length);
+                    }
+                    else
+                    {
+                        int filePartSize = 1024;
+                        long blocks = (long)Math.Ceiling(((float)buffer.Length / (float)filePartSize));
+                        FtpInvoke(delegate
+                        {
+                            bar.Minimum = 0;
+                            bar.Value = 0;
+                            bar.Maximum = (int)blocks;
+                        });
+                        // interrupt is cleared at the start so that a stale request from an
+                        // earlier upload does not stop this one. Another thread can set it to end
+                        // the upload early, and the partial upload is then closed and kept.
+                        interrupt = false;
+                        for (int z = 0; z < blocks; z++)
+                        {
+                            byte[] buffer_part = new byte[filePartSize];
+                            int zisize = z < blocks - 1 ? filePartSize : filePartSize - (int)(filePartSize * blocks - buffer.Length);
+                            for (int zi = 0; zi < zisize; zi++) buffer_part[zi] = buffer[zi + z * filePartSize];
+                            if (interrupt)
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                reqStream.Write(buffer_part, 0, zisize);
+                                FtpInvoke(delegate { bar.Value = z; });
+                            }
+                        }
+                    }
+                    reqStream.Close();
+
+                    // The chmod is sent over the remote shell only after the upload stream is
+                    // closed, because the file has to exist on the box first. The pause gives the
+                    // shell time to run the command before the connection closes.
+                    if (chmod != "")
+                    {
+                        telnetObj.Connect();
+                        if (telnetObj.Connected)
+                        {
+                            // GetDirectoryName returns backslashes on Windows, so they are turned
+                            // back into "/" for the remote path.
+                            telnetObj.Execute("cd " + ShellQuote(Path.GetDirectoryName(filePath).Replace(@"\", "/")));
+                            telnetObj.Execute("chmod " + ShellQuote(chmod) + " " + ShellQuote(Path.GetFileName(filePath)));
+                            Thread.Sleep(200);
+                            telnetObj.Close();
+                        }
+                    }
+                }
+                catch (Exception exp)
+                {
+                    if (stream != null) stream.Close();
+                    if (checkError(exp.Message, "(500)") && retryNum < 5)
+                    {
+                        Thread.Sleep(100);
+                        retry = true;
+                    }
+                    else
+                    {
+                        MessageBox.Show(exp.Message);
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// from must begin with "/" because it is joined straight after the IP. The library sends
+        /// to as the RNTO target.
+        /// </summary>
+        private void FTPRename(string from, string to)
+        {
+            string ip = config["ipAddress"].ToString();
+            string ftpUser = config["ftpUser"].ToString();
+            string ftpPass = config["ftpPassword"].ToString();
+
+            try
+            {
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + from));
+
+                request.Method = WebRequestMethods.Ftp.Rename;
+                request.Credentials = new NetworkCredential(ftpUser, ftpPass);
+                request.UsePassive = passiveFTP;
+
+                request.UseBinary = true;
+                request.KeepAlive = false;
+
+                request.RenameTo = to;
+
+                request.GetResponse().Close();
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message);
+            }
+        }
+        private void FTPRemove(string filename)
+        {
+            string ip = config["ipAddress"].ToString();
+            string ftpUser = config["ftpUser"].ToString();
+            string ftpPass = config["ftpPassword"].ToString();
+
+            try
+            {
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + filename));
+
+                request.Method = WebRequestMethods.Ftp.DeleteFile;
+                request.Credentials = new NetworkCredential(ftpUser, ftpPass);
+                request.UsePassive = passiveFTP;
+
+                request.UseBinary = true;
+                request.KeepAlive = false;
+
+                request.GetResponse().Close();
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message);
+            }
+        }
+        private void FTPMakeDirecotry(string dirName)
+        {
+            FTPMakeDirecotry(dirName, true);
+        }
+        /// <summary>
+        /// When showerror is false, failures are silent, for example when the directory already
+        /// exists.
+        /// </summary>
+        public void FTPMakeDirecotry(string dirName, bool showerror)
+        {
+            string ip = config["ipAddress"].ToString();
+            string ftpUser = config["ftpUser"].ToString();
+            string ftpPass = config["ftpPassword"].ToString();
+
+            try
+            {
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + dirName));
+
+                request.Method = WebRequestMethods.Ftp.MakeDirectory;
+                request.Credentials = new NetworkCredential(ftpUser, ftpPass);
+                request.UsePassive = passiveFTP;
+
+                request.UseBinary = true;
+                request.KeepAlive = false;
+
+                request.GetResponse().Close();
+            }
+            catch (Exception exp)
+            {
+                if (showerror)
+                {
+                    MessageBox.Show(exp.Message);
+                }
+            }
+        }
+        public string[] GetFileList()
+        {
+            return GetFileList("/");
+        }
+        /// <summary>
+        /// In linux mode the entries come from an FTP name listing, with "(500)" retried up to 5
+        /// times. Any other failure returns null. In local mode, files larger than 100000 bytes are
+        /// skipped.
+        /// </summary>
+        public string[] GetFileList(string folder)
+        {
+            string[] result = null;
+            StringBuilder result_text = new StringBuilder();
+            if (linuxMode)
+            {
+                string ip = config["ipAddress"].ToString();
+                string ftpUser = config["ftpUser"].ToString();
+                string ftpPass = config["ftpPassword"].ToString();
+
+                bool retry = true;
+                int retryNum = 0;
+
+                while (retry)
+                {
+                    retryNum++;
+                    retry = false;
+
+                    try
+                    {
+                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + folder));
+                        request.UseBinary = true;
+                        request.Credentials = new NetworkCredential(ftpUser, ftpPass);
+                        request.Method = WebRequestMethods.Ftp.ListDirectory;
+                        request.UsePassive = passiveFTP;
+
+                        WebResponse response = request.GetResponse();
+
+                        StreamReader reader = new StreamReader(response.GetResponseStream());
+                        string line = reader.ReadLine();
+
+                        while (line != null)
+                        {
+                            result_text.Append(line);
+                            result_text.Append("\n");
+                            line = reader.ReadLine();
+                        }
+                        reader.Close();
+                        response.Close();
+
+                        // This drops the trailing newline. If the listing is empty, LastIndexOf
+                        // returns -1, Remove throws, and the result is null.
+                        result_text.Remove(result_text.ToString().LastIndexOf('\n'), 1);
+
+                        result = result_text.ToString().Split('\n');
+                    }
+                    catch (Exception exp)
+                    {
+                        if (checkError(exp.Message, "(500)") && retryNum < 5)
+                        {
+                            Thread.Sleep(100);
+                            retry = true;
+                        }
+                        else
+                        {
+                            result = null;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                DirectoryInfo d = new DirectoryInfo(folder);
+                FileInfo[] infos = d.GetFiles("*");
+                foreach (FileInfo f in infos)
+                {
+                    if (f.Length > 100000) continue;
+                    result_text.Append(f.Name + "\n");
+                }
+                // In local mode, a folder with no files gives one empty string rather than an
+                // empty array.
+                result = result_text.ToString().Trim().Split('\n');
+            }
+            return result;
+        }
+        private void remoteCHMOD(string file, string attributes)
+        {
+            telnetObj.Connect();
+            if (telnetObj.Connected)
+            {
+                telnetObj.Execute("chmod " + ShellQuote(attributes) + " " + ShellQuote(file));
+                Thread.Sleep(100);
+                telnetObj.Close();
+            }
+        }
+        /// <summary>
+        /// In Windows mode, the local services are stopped unless their "Leave" setting is "Y".
+        /// Environment.Exit then ends the process and every thread. ApplicationExit also calls this
+        /// handler.
+        /// </summary>
+        private void exitToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (!linuxMode)
+            {
+                // Stopping process if working
+                string path;
+
+                if (config["winPriraroLeave"].ToString() == "N")
+                {
+                    path = config["winPriraroExe"].ToString();
+                    if (File.Exists(path) && isRunning(Path.GetFileNameWithoutExtension(path)))
+                    {
+                        StopWindowsPriraro();
+                    }
+                }
+                if (config["winNewCsLeave"].ToString() == "N")
+                {
+                    path = config["winNewCsExe"].ToString();
+                    if (File.Exists(path) && isRunning(Path.GetFileNameWithoutExtension(path)))
+                    {
+                        StopWindowsNewCS();
+                    }
+                }
+            }
+            if (remoteTimer != null) remoteTimer.Stop();
+            Environment.Exit(0);
+        }
+        private void refreshToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            // The page is found from the header label text that changeButtonColor sets, so a
+            // renamed button breaks this match.
+            if (lblPageName.Text.ToString().Trim().ToUpper() == "[ STAT.INFO ]")
+            {
+                loadStatInfo();
+            }
+            else
+            {
+                RefreshInformation();
+            }
+        }
+
+        private void BuildProfileMenu()
+        {
+            mnuProfiles.DropDown.Items.Clear();
+
+            ToolStripMenuItem subitem;
+            string text;
+
+            for (int i = 0; i < cmbProfiles.Items.Count; i++)
+            {
+                subitem = new ToolStripMenuItem();
+                text = cmbProfiles.Items[i].ToString();
+                subitem.Text = text;
+                if (text == config["profileName"].ToString()) subitem.Checked = true;
+                subitem.Click += new EventHandler(MenuLoadProfile);
+                mnuProfiles.DropDown.Items.Add(subitem);
+            }
+        }
+        /// <summary>
+        /// sender.ToString() on a menu item gives its Text, which is the profile name. Loading the
+        /// profile follows the same order as the profile panel: show the panel, select the name,
+        /// load the profile, then activate it.
+        /// </summary>
+        private void MenuLoadProfile(object sender, EventArgs e)
+        {
+            string profileName = sender.ToString();
+            if (profileName != config["profileName"].ToString())
+            {
+                btnProfiles_Click(sender, e);
+                cmbProfiles.Text = profileName;
+                btnLoadProfileInfo_Click(sender, e);
+                btnActivateProfile_Click(sender, e);
+            }
+        }
+        private void OnApplicationExit(object sender, EventArgs e)
+        {
+            exitToolStripMenuItem2_Click(sender, e);
+        }
+        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            AboutForm aboutObj = new AboutForm();
+            aboutObj.Show();
+        }
+        private void compatibleBoxToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CompatibleForm cfObj = new CompatibleForm(this, host);
+            cfObj.Show();
+        }
+        private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            settings settingsObj = new settings(this);
+            settingsObj.Show();
+        }
+        private void historyToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            HistoryForm historyObj = new HistoryForm();
+            historyObj.Show();
         }
     }
 }

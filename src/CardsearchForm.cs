@@ -536,7 +536,7 @@ namespace valbeNex
 		* Make a table sortable			*/
         private void lstResults_OnColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
-			mf.listSroter(sender, e, ref lstSort, false);
+			mf.listSorter(sender, e, ref lstSort, false);
         }
 
 		#endregion

@@ -392,7 +392,7 @@ namespace valbeNex {
 						ldirectory	= ldirectory.Replace("\\","/");
 						if (ldirectory.EndsWith("/")) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
 						ldirectory	= currRemote + ldirectory;
-						mf.FTPMakeDirecotry(ldirectory, false);
+						mf.FTPMakeDirectory(ldirectory, false);
 						if (mf.interrupt) { AbortProcess(); return; }
 					}
 				}

@@ -708,7 +708,7 @@ namespace valbeNex
 
 		private void lstPeerTable_ColumnClick( object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
-			mf.listSroter( sender, e, ref lastSort, false);
+			mf.listSorter( sender, e, ref lastSort, false);
 		}
 	}
 }

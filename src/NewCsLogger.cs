@@ -52,7 +52,7 @@ namespace valbeNex
 		{
 			return tableChannelInfo.ContainsKey(key);
 		}
-		public void TahbeChannelInfoAdd(string key, string value)
+		public void TableChannelInfoAdd(string key, string value)
 		{
 			tableChannelInfo.Add(key, value);
 		}

@@ -53,7 +53,7 @@ namespace valbeNex
             return result;
         }
 
-        public void SaveIngoreOffline(Queue peers)
+        public void SaveIgnoreOffline(Queue peers)
         {
             TextWriter tw;
             // The file is overwritten, not appended, so it always holds exactly the queue's
@@ -149,7 +149,7 @@ namespace valbeNex
             }
             // The file is written first; if writing throws, mf.ignoreOffline keeps its previous
             // queue.
-            SaveIngoreOffline(tempQ);
+            SaveIgnoreOffline(tempQ);
             mf.ignoreOffline = tempQ;
         }
 

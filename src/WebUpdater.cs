@@ -12,7 +12,7 @@ namespace valbeNex {
     private bool priraroVersion = false;
     private bool managerVersion = false;
     private string downloadsFolder = "downloads";
-    private string fileSufix = "";
+    private string fileSuffix = "";
     private string errorStr = "";
 
     public WebUpdater() {
@@ -134,7 +134,7 @@ namespace valbeNex {
       Stream stream = null;
       FileStream fs = null;
       try {
-        WebRequest req = WebRequest.Create(fileurl + fileSufix);
+        WebRequest req = WebRequest.Create(fileurl + fileSuffix);
         req.Timeout = 10000;
         WebResponse response = req.GetResponse();
         stream = response.GetResponseStream();

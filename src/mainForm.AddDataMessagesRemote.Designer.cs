@@ -1025,7 +1025,7 @@ namespace valbeNex
             this.tabMessagesNew.Controls.Add(this.txtMessageContext);
             this.tabMessagesNew.Controls.Add(this.label85);
             this.tabMessagesNew.Controls.Add(this.txtSecurityCode);
-            this.tabMessagesNew.Controls.Add(this.txtMessageJubject);
+            this.tabMessagesNew.Controls.Add(this.txtMessageSubject);
             this.tabMessagesNew.Controls.Add(this.label84);
             this.tabMessagesNew.Controls.Add(this.cmbMessageTo);
             this.tabMessagesNew.Controls.Add(this.label83);
@@ -1104,16 +1104,16 @@ namespace valbeNex
             this.txtSecurityCode.Size = new System.Drawing.Size(151, 20);
             this.txtSecurityCode.TabIndex = 4;
             //
-            // txtMessageJubject
+            // txtMessageSubject
             //
-            this.txtMessageJubject.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtMessageJubject.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtMessageJubject.ForeColor = System.Drawing.Color.Black;
-            this.txtMessageJubject.Location = new System.Drawing.Point(7, 78);
-            this.txtMessageJubject.MaxLength = 50;
-            this.txtMessageJubject.Name = "txtMessageJubject";
-            this.txtMessageJubject.Size = new System.Drawing.Size(372, 20);
-            this.txtMessageJubject.TabIndex = 2;
+            this.txtMessageSubject.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
+            this.txtMessageSubject.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtMessageSubject.ForeColor = System.Drawing.Color.Black;
+            this.txtMessageSubject.Location = new System.Drawing.Point(7, 78);
+            this.txtMessageSubject.MaxLength = 50;
+            this.txtMessageSubject.Name = "txtMessageSubject";
+            this.txtMessageSubject.Size = new System.Drawing.Size(372, 20);
+            this.txtMessageSubject.TabIndex = 2;
             //
             // label84
             //

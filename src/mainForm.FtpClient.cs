@@ -373,7 +373,7 @@ namespace valbeNex
         {
             string name = txtNewRemoteFolderName.Text.Trim();
             if (name == "") return;
-            FTPMakeDirecotry(currentFTPPath + name);
+            FTPMakeDirectory(currentFTPPath + name);
             pnlCreateRemoteNewFolder.Visible = false;
             ListRemote(currentFTPPath);
         }

@@ -174,11 +174,11 @@ namespace valbeNex
 			this.pnlPidInfo.PerformLayout();
 			this.grpUserInfo.ResumeLayout(false);
 			this.grpUserInfo.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)this.picFavStart5).EndInit();
-			((System.ComponentModel.ISupportInitialize)this.picFavStart4).EndInit();
-			((System.ComponentModel.ISupportInitialize)this.picFavStart3).EndInit();
-			((System.ComponentModel.ISupportInitialize)this.picFavStart2).EndInit();
-			((System.ComponentModel.ISupportInitialize)this.picFavStart1).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.picFavStar5).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.picFavStar4).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.picFavStar3).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.picFavStar2).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.picFavStar1).EndInit();
 			this.pnlPeerInfoText.ResumeLayout(false);
 			this.pnlPeerInfoText.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)this.pctUserInfoAttention).EndInit();

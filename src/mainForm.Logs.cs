@@ -219,7 +219,7 @@ namespace valbeNex
                 if (space <= 0) continue;
                 string key = line.Substring(0, space);
                 if (!nl.TableChannelInfoKeyExists(key))
-                    nl.TahbeChannelInfoAdd(key, line.Substring(space + 1).Trim());
+                    nl.TableChannelInfoAdd(key, line.Substring(space + 1).Trim());
             }
         }
     }

@@ -308,19 +308,19 @@ namespace valbeNex
         }
         private void lstStatus_OnColumnClick(object sender, ColumnClickEventArgs e)
         {
-            listSroter(sender, e, ref lstStatusSort, false);
+            listSorter(sender, e, ref lstStatusSort, false);
         }
         private void lstStatInfo_OnColumnClick(object sender, ColumnClickEventArgs e)
         {
-            listSroter(sender, e, ref lstStatInfoSort, true);
+            listSorter(sender, e, ref lstStatInfoSort, true);
         }
         private void lstPeerTable_OnColumnClick(object sender, ColumnClickEventArgs e)
         {
-            listSroter(sender, e, ref lstPeerTableSort, true);
+            listSorter(sender, e, ref lstPeerTableSort, true);
         }
         private void lstCardsOfProvider_OnColumnClick(object sender, ColumnClickEventArgs e)
         {
-            listSroter(sender, e, ref lstCardsOfProviderSort, true);
+            listSorter(sender, e, ref lstCardsOfProviderSort, true);
         }
         private void mainForm_Move(object sender, EventArgs e)
         {

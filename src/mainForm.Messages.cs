@@ -155,7 +155,7 @@ namespace valbeNex
                 MessageBox.Show("An active profile, a target and a message are needed!", "PRIRARO Manager: Messages");
                 return;
             }
-            string subject = txtMessageJubject.Text.Replace('\t', ' ');
+            string subject = txtMessageSubject.Text.Replace('\t', ' ');
             string text = MessageEncoder.Encode(txtMessageContext.Text);
             string answer = MessagesRequest("messages/send",
                 "from=" + Uri.EscapeDataString(from) + "&to=" + Uri.EscapeDataString(to)
@@ -169,7 +169,7 @@ namespace valbeNex
             }
             AddMessageItem(lstSentMessages, parts[1], to, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), subject, text);
             SaveMessages(lstSentMessages, messagesSentFile);
-            txtMessageJubject.Text = "";
+            txtMessageSubject.Text = "";
             txtMessageContext.Text = "";
             NewSecurityCode();
             tabMessages.SelectedTab = tabMessagesSent;
@@ -236,7 +236,7 @@ namespace valbeNex
             }
             string subject = item.SubItems[1].Text;
             if (!subject.StartsWith(prefix)) subject = prefix + " " + subject;
-            txtMessageJubject.Text = subject.Length > txtMessageJubject.MaxLength ? subject.Substring(0, txtMessageJubject.MaxLength) : subject;
+            txtMessageSubject.Text = subject.Length > txtMessageSubject.MaxLength ? subject.Substring(0, txtMessageSubject.MaxLength) : subject;
             StringBuilder text = new StringBuilder("\r\n\r\n" + item.Text + " wrote (" + item.SubItems[2].Text + "):\r\n");
             foreach (string line in MessageEncoder.Decode(item.Tag.ToString()).Replace("\r\n", "\n").Split('\n'))
                 text.Append("> " + line + "\r\n");

@@ -1245,15 +1245,15 @@ namespace valbeNex
             // 
             // grpUserInfo
             // 
-            this.grpUserInfo.Controls.Add(this.picFavStart5);
-            this.grpUserInfo.Controls.Add(this.picFavStart4);
-            this.grpUserInfo.Controls.Add(this.picFavStart3);
-            this.grpUserInfo.Controls.Add(this.picFavStart2);
-            this.grpUserInfo.Controls.Add(this.picFavStart1);
+            this.grpUserInfo.Controls.Add(this.picFavStar5);
+            this.grpUserInfo.Controls.Add(this.picFavStar4);
+            this.grpUserInfo.Controls.Add(this.picFavStar3);
+            this.grpUserInfo.Controls.Add(this.picFavStar2);
+            this.grpUserInfo.Controls.Add(this.picFavStar1);
             this.grpUserInfo.Controls.Add(this.pnlPeerInfoText);
             this.grpUserInfo.Controls.Add(this.pctUserInfoAttention);
             this.grpUserInfo.Controls.Add(this.label39);
-            this.grpUserInfo.Controls.Add(this.lblUSerInfoHaveLocal);
+            this.grpUserInfo.Controls.Add(this.lblUserInfoHaveLocal);
             this.grpUserInfo.Controls.Add(this.label43);
             this.grpUserInfo.Controls.Add(this.lblUserInfoOnline);
             this.grpUserInfo.Controls.Add(this.label37);
@@ -1273,60 +1273,60 @@ namespace valbeNex
             this.grpUserInfo.Text = "Peer Info";
             this.grpUserInfo.Visible = false;
             // 
-            // picFavStart5
+            // picFavStar5
             // 
-            this.picFavStart5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picFavStart5.ImageLocation = "images/fav_little_off.gif";
-            this.picFavStart5.Location = new System.Drawing.Point(119, 116);
-            this.picFavStart5.Name = "picFavStart5";
-            this.picFavStart5.Size = new System.Drawing.Size(12, 12);
-            this.picFavStart5.TabIndex = 12;
-            this.picFavStart5.TabStop = false;
-            this.picFavStart5.Click += new System.EventHandler(this.picFavStart5_Click);
+            this.picFavStar5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picFavStar5.ImageLocation = "images/fav_little_off.gif";
+            this.picFavStar5.Location = new System.Drawing.Point(119, 116);
+            this.picFavStar5.Name = "picFavStar5";
+            this.picFavStar5.Size = new System.Drawing.Size(12, 12);
+            this.picFavStar5.TabIndex = 12;
+            this.picFavStar5.TabStop = false;
+            this.picFavStar5.Click += new System.EventHandler(this.picFavStar5_Click);
             // 
-            // picFavStart4
+            // picFavStar4
             // 
-            this.picFavStart4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picFavStart4.ImageLocation = "images/fav_little_off.gif";
-            this.picFavStart4.Location = new System.Drawing.Point(107, 116);
-            this.picFavStart4.Name = "picFavStart4";
-            this.picFavStart4.Size = new System.Drawing.Size(12, 12);
-            this.picFavStart4.TabIndex = 12;
-            this.picFavStart4.TabStop = false;
-            this.picFavStart4.Click += new System.EventHandler(this.picFavStart4_Click);
+            this.picFavStar4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picFavStar4.ImageLocation = "images/fav_little_off.gif";
+            this.picFavStar4.Location = new System.Drawing.Point(107, 116);
+            this.picFavStar4.Name = "picFavStar4";
+            this.picFavStar4.Size = new System.Drawing.Size(12, 12);
+            this.picFavStar4.TabIndex = 12;
+            this.picFavStar4.TabStop = false;
+            this.picFavStar4.Click += new System.EventHandler(this.picFavStar4_Click);
             // 
-            // picFavStart3
+            // picFavStar3
             // 
-            this.picFavStart3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picFavStart3.ImageLocation = "images/fav_little_off.gif";
-            this.picFavStart3.Location = new System.Drawing.Point(95, 116);
-            this.picFavStart3.Name = "picFavStart3";
-            this.picFavStart3.Size = new System.Drawing.Size(12, 12);
-            this.picFavStart3.TabIndex = 12;
-            this.picFavStart3.TabStop = false;
-            this.picFavStart3.Click += new System.EventHandler(this.picFavStart3_Click);
+            this.picFavStar3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picFavStar3.ImageLocation = "images/fav_little_off.gif";
+            this.picFavStar3.Location = new System.Drawing.Point(95, 116);
+            this.picFavStar3.Name = "picFavStar3";
+            this.picFavStar3.Size = new System.Drawing.Size(12, 12);
+            this.picFavStar3.TabIndex = 12;
+            this.picFavStar3.TabStop = false;
+            this.picFavStar3.Click += new System.EventHandler(this.picFavStar3_Click);
             // 
-            // picFavStart2
+            // picFavStar2
             // 
-            this.picFavStart2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picFavStart2.ImageLocation = "images/fav_little_off.gif";
-            this.picFavStart2.Location = new System.Drawing.Point(83, 116);
-            this.picFavStart2.Name = "picFavStart2";
-            this.picFavStart2.Size = new System.Drawing.Size(12, 12);
-            this.picFavStart2.TabIndex = 12;
-            this.picFavStart2.TabStop = false;
-            this.picFavStart2.Click += new System.EventHandler(this.picFavStart2_Click);
+            this.picFavStar2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picFavStar2.ImageLocation = "images/fav_little_off.gif";
+            this.picFavStar2.Location = new System.Drawing.Point(83, 116);
+            this.picFavStar2.Name = "picFavStar2";
+            this.picFavStar2.Size = new System.Drawing.Size(12, 12);
+            this.picFavStar2.TabIndex = 12;
+            this.picFavStar2.TabStop = false;
+            this.picFavStar2.Click += new System.EventHandler(this.picFavStar2_Click);
             // 
-            // picFavStart1
+            // picFavStar1
             // 
-            this.picFavStart1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picFavStart1.ImageLocation = "images/fav_little_off.gif";
-            this.picFavStart1.Location = new System.Drawing.Point(71, 116);
-            this.picFavStart1.Name = "picFavStart1";
-            this.picFavStart1.Size = new System.Drawing.Size(12, 12);
-            this.picFavStart1.TabIndex = 12;
-            this.picFavStart1.TabStop = false;
-            this.picFavStart1.Click += new System.EventHandler(this.picFavStart1_Click);
+            this.picFavStar1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picFavStar1.ImageLocation = "images/fav_little_off.gif";
+            this.picFavStar1.Location = new System.Drawing.Point(71, 116);
+            this.picFavStar1.Name = "picFavStar1";
+            this.picFavStar1.Size = new System.Drawing.Size(12, 12);
+            this.picFavStar1.TabIndex = 12;
+            this.picFavStar1.TabStop = false;
+            this.picFavStar1.Click += new System.EventHandler(this.picFavStar1_Click);
             // 
             // pnlPeerInfoText
             // 

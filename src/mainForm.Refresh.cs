@@ -540,7 +540,7 @@ namespace valbeNex
 
         private void ShowFavoriteStars(int stars)
         {
-            PictureBox[] pics = new PictureBox[] { picFavStart1, picFavStart2, picFavStart3, picFavStart4, picFavStart5 };
+            PictureBox[] pics = new PictureBox[] { picFavStar1, picFavStar2, picFavStar3, picFavStar4, picFavStar5 };
             for (int i = 0; i < pics.Length; i++)
             {
                 string image = config[i < stars ? "fav_little_on" : "fav_little_off"].ToString();
@@ -595,7 +595,7 @@ namespace valbeNex
             lblUserInfoFirst.Text = st[1];
             lblUserInfoShows.Text = shows.ToString();
             lblUserInfoShowOnline.Text = st[3] + " (" + (shows > 0 ? StatNumber(st[3]) * 100 / shows : 0) + "%)";
-            lblUSerInfoHaveLocal.Text = st[4] + " (" + (shows > 0 ? StatNumber(st[4]) * 100 / shows : 0) + "%)";
+            lblUserInfoHaveLocal.Text = st[4] + " (" + (shows > 0 ? StatNumber(st[4]) * 100 / shows : 0) + "%)";
             if (so.online_status != 0)
             {
                 lblUserInfoOnline.Text = "Online since:";
@@ -610,27 +610,27 @@ namespace valbeNex
             grpUserInfo.Visible = true;
         }
 
-        private void picFavStart1_Click(object sender, EventArgs e)
+        private void picFavStar1_Click(object sender, EventArgs e)
         {
             SetSelectedFavorite(1);
         }
 
-        private void picFavStart2_Click(object sender, EventArgs e)
+        private void picFavStar2_Click(object sender, EventArgs e)
         {
             SetSelectedFavorite(2);
         }
 
-        private void picFavStart3_Click(object sender, EventArgs e)
+        private void picFavStar3_Click(object sender, EventArgs e)
         {
             SetSelectedFavorite(3);
         }
 
-        private void picFavStart4_Click(object sender, EventArgs e)
+        private void picFavStar4_Click(object sender, EventArgs e)
         {
             SetSelectedFavorite(4);
         }
 
-        private void picFavStart5_Click(object sender, EventArgs e)
+        private void picFavStar5_Click(object sender, EventArgs e)
         {
             SetSelectedFavorite(5);
         }

@@ -16,15 +16,15 @@ public partial class mainForm : System.Windows.Forms.Form {
         private void InitializeComponentPart3() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mainForm));
             // 
-            // lblUSerInfoHaveLocal
+            // lblUserInfoHaveLocal
             // 
-            lblUSerInfoHaveLocal.AutoSize = true;
-            lblUSerInfoHaveLocal.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            lblUSerInfoHaveLocal.Location = new System.Drawing.Point(70, 84);
-            lblUSerInfoHaveLocal.Name = "lblUSerInfoHaveLocal";
-            lblUSerInfoHaveLocal.Size = new System.Drawing.Size(46, 12);
-            lblUSerInfoHaveLocal.TabIndex = 0;
-            lblUSerInfoHaveLocal.Text = "432 (77%)";
+            lblUserInfoHaveLocal.AutoSize = true;
+            lblUserInfoHaveLocal.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblUserInfoHaveLocal.Location = new System.Drawing.Point(70, 84);
+            lblUserInfoHaveLocal.Name = "lblUserInfoHaveLocal";
+            lblUserInfoHaveLocal.Size = new System.Drawing.Size(46, 12);
+            lblUserInfoHaveLocal.TabIndex = 0;
+            lblUserInfoHaveLocal.Text = "432 (77%)";
             // 
             // label43
             // 
@@ -1301,7 +1301,7 @@ public partial class mainForm : System.Windows.Forms.Form {
             // 
             optionsToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             settingsToolStripMenuItem,
-            langageToolStripMenuItem,
+            languageToolStripMenuItem,
             resetWindowToolStripMenuItem});
             optionsToolStripMenuItem1.Name = "optionsToolStripMenuItem1";
             optionsToolStripMenuItem1.Size = new System.Drawing.Size(56, 20);
@@ -1314,13 +1314,13 @@ public partial class mainForm : System.Windows.Forms.Form {
             settingsToolStripMenuItem.Text = "Settings";
             settingsToolStripMenuItem.Click += new System.EventHandler(this.settingsToolStripMenuItem_Click);
             // 
-            // langageToolStripMenuItem
+            // languageToolStripMenuItem
             // 
-            langageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            languageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             englishToolStripMenuItem1});
-            langageToolStripMenuItem.Name = "langageToolStripMenuItem";
-            langageToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
-            langageToolStripMenuItem.Text = "Language";
+            languageToolStripMenuItem.Name = "languageToolStripMenuItem";
+            languageToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
+            languageToolStripMenuItem.Text = "Language";
             // 
             // englishToolStripMenuItem1
             // 

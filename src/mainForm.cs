@@ -339,7 +339,7 @@ namespace valbeNex
             pnlStatus.Height = height - 106;
             pnlPeers.Height = height - 107;
         }
-        private void hideAllPanles()
+        private void hideAllPanels()
         {
             pnlProfiles.Visible = false;
             pnlStatus.Visible = false;
@@ -384,7 +384,7 @@ namespace valbeNex
         }
         private void changeButtonColor(string selected)
         {
-            hideAllPanles();
+            hideAllPanels();
             foreach (Button but in panelMainMenu.Controls)
             {
                 if (but.Text.ToString() != selected)
@@ -495,7 +495,7 @@ namespace valbeNex
         /// visible item is captured by index before sorting, and that index is scrolled back to
         /// afterwards. The row shown there may differ after the sort.
         /// </summary>
-        public void listSroter(object sender, ColumnClickEventArgs e, ref int lastSort, bool reColor)
+        public void listSorter(object sender, ColumnClickEventArgs e, ref int lastSort, bool reColor)
         {
 
             ListViewSorter Sorter = new ListViewSorter();
@@ -550,7 +550,7 @@ namespace valbeNex
             }
             return str;
         }
-        private string RemoveParants(string name)
+        private string RemoveBrackets(string name)
         {
             name = NewCsLogger.removeBetween(name, "[", "]");
             name = NewCsLogger.removeBetween(name, "(", ")");
@@ -897,15 +897,15 @@ namespace valbeNex
                 MessageBox.Show(exp.Message);
             }
         }
-        private void FTPMakeDirecotry(string dirName)
+        private void FTPMakeDirectory(string dirName)
         {
-            FTPMakeDirecotry(dirName, true);
+            FTPMakeDirectory(dirName, true);
         }
         /// <summary>
         /// When showerror is false, failures are silent, for example when the directory already
         /// exists.
         /// </summary>
-        public void FTPMakeDirecotry(string dirName, bool showerror)
+        public void FTPMakeDirectory(string dirName, bool showerror)
         {
             string ip = config["ipAddress"].ToString();
             string ftpUser = config["ftpUser"].ToString();

@@ -45,7 +45,7 @@ namespace valbeNex.Tests
         private static void Send(mainForm form, string to, string subject, string text)
         {
             Priv.Get<ComboBox>(form, "cmbMessageTo").SelectedItem = to;
-            Priv.Get<TextBox>(form, "txtMessageJubject").Text = subject;
+            Priv.Get<TextBox>(form, "txtMessageSubject").Text = subject;
             Priv.Get<TextBox>(form, "txtMessageContext").Text = text;
             Priv.Get<TextBox>(form, "txtSecurityCode").Text = Priv.Get<Label>(form, "lblSecurityText").Text;
             Priv.Click(form, "btnSendMessage_Click");
@@ -113,11 +113,11 @@ namespace valbeNex.Tests
                     Priv.Pump();
                     Priv.Click(form, "btnInboxReply_Click");
                     Assert.Equal("home", Priv.Get<ComboBox>(form, "cmbMessageTo").SelectedItem);
-                    Assert.Equal("Re: Two", Priv.Get<TextBox>(form, "txtMessageJubject").Text);
+                    Assert.Equal("Re: Two", Priv.Get<TextBox>(form, "txtMessageSubject").Text);
                     inbox.Items[0].Selected = true;
                     Priv.Pump();
                     Priv.Click(form, "btnInboxForward_Click");
-                    Assert.Equal("Fw: Hello", Priv.Get<TextBox>(form, "txtMessageJubject").Text);
+                    Assert.Equal("Fw: Hello", Priv.Get<TextBox>(form, "txtMessageSubject").Text);
                     Assert.EndsWith("> a\r\n> b\r\n", Priv.Get<TextBox>(form, "txtMessageContext").Text);
                     inbox.Items[1].Checked = true;
                     Priv.Click(form, "btnInboxRemove_Click");

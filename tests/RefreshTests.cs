@@ -186,7 +186,7 @@ namespace valbeNex.Tests
                 ListView status = Priv.Get<ListView>(form, "lstStatus");
                 Row(status, "beta.example.net").Selected = true;
                 Priv.Click(form, "lstStatus_SelectedIndexChanged");
-                Priv.Click(form, "picFavStart3_Click");
+                Priv.Click(form, "picFavStar3_Click");
                 Assert.Equal("***", Row(status, "beta.example.net").SubItems[8].Text);
                 Assert.Equal(new[] { "beta.example.net;3" }, File.ReadAllLines(work.File("settings/favorites.txt")));
 

@@ -1022,7 +1022,7 @@ namespace valbeNex
             this.tabMessagesNew.Controls.Add(this.lblSecurityText);
             this.tabMessagesNew.Controls.Add(this.label87);
             this.tabMessagesNew.Controls.Add(this.label86);
-            this.tabMessagesNew.Controls.Add(this.txtMessageContext);
+            this.tabMessagesNew.Controls.Add(this.txtMessageText);
             this.tabMessagesNew.Controls.Add(this.label85);
             this.tabMessagesNew.Controls.Add(this.txtSecurityCode);
             this.tabMessagesNew.Controls.Add(this.txtMessageSubject);
@@ -1074,16 +1074,16 @@ namespace valbeNex
             this.label86.TabIndex = 6;
             this.label86.Text = "Security Code:";
             //
-            // txtMessageContext
+            // txtMessageText
             //
-            this.txtMessageContext.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
-            this.txtMessageContext.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtMessageContext.Location = new System.Drawing.Point(7, 127);
-            this.txtMessageContext.MaxLength = 2000;
-            this.txtMessageContext.Multiline = true;
-            this.txtMessageContext.Name = "txtMessageContext";
-            this.txtMessageContext.Size = new System.Drawing.Size(734, 445);
-            this.txtMessageContext.TabIndex = 3;
+            this.txtMessageText.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(234)))), ((int)(((byte)(234)))));
+            this.txtMessageText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtMessageText.Location = new System.Drawing.Point(7, 127);
+            this.txtMessageText.MaxLength = 2000;
+            this.txtMessageText.Multiline = true;
+            this.txtMessageText.Name = "txtMessageText";
+            this.txtMessageText.Size = new System.Drawing.Size(734, 445);
+            this.txtMessageText.TabIndex = 3;
             //
             // label85
             //
@@ -1168,10 +1168,10 @@ namespace valbeNex
             // tabWebEmail
             //
             this.tabWebEmail.Controls.Add(this.txtPhpTemplate);
-            this.tabWebEmail.Controls.Add(this.btnRemotestAccount);
-            this.tabWebEmail.Controls.Add(this.btnRemotestOnlineWS);
-            this.tabWebEmail.Controls.Add(this.btnRemotestLocalWS);
-            this.tabWebEmail.Controls.Add(this.btnRemotestEmail);
+            this.tabWebEmail.Controls.Add(this.btnRemoteTestAccount);
+            this.tabWebEmail.Controls.Add(this.btnRemoteTestOnlineWS);
+            this.tabWebEmail.Controls.Add(this.btnRemoteTestLocalWS);
+            this.tabWebEmail.Controls.Add(this.btnRemoteTestEmail);
             this.tabWebEmail.Controls.Add(this.btnSendEmail);
             this.tabWebEmail.Controls.Add(this.groupBox6);
             this.tabWebEmail.Controls.Add(this.grpRemoteOnline);
@@ -1200,49 +1200,49 @@ namespace valbeNex
             this.txtPhpTemplate.Text = resources.GetString("txtPhpTemplate.Text");
             this.txtPhpTemplate.Visible = false;
             //
-            // btnRemotestAccount
+            // btnRemoteTestAccount
             //
-            this.btnRemotestAccount.Location = new System.Drawing.Point(650, 381);
-            this.btnRemotestAccount.Name = "btnRemotestAccount";
-            this.btnRemotestAccount.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestAccount.TabIndex = 16;
-            this.btnRemotestAccount.TabStop = false;
-            this.btnRemotestAccount.Text = "Test: Account";
-            this.btnRemotestAccount.UseVisualStyleBackColor = true;
-            this.btnRemotestAccount.Click += new System.EventHandler(this.btnRemotestAccount_Click);
+            this.btnRemoteTestAccount.Location = new System.Drawing.Point(650, 381);
+            this.btnRemoteTestAccount.Name = "btnRemoteTestAccount";
+            this.btnRemoteTestAccount.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoteTestAccount.TabIndex = 16;
+            this.btnRemoteTestAccount.TabStop = false;
+            this.btnRemoteTestAccount.Text = "Test: Account";
+            this.btnRemoteTestAccount.UseVisualStyleBackColor = true;
+            this.btnRemoteTestAccount.Click += new System.EventHandler(this.btnRemoteTestAccount_Click);
             //
-            // btnRemotestOnlineWS
+            // btnRemoteTestOnlineWS
             //
-            this.btnRemotestOnlineWS.Location = new System.Drawing.Point(650, 409);
-            this.btnRemotestOnlineWS.Name = "btnRemotestOnlineWS";
-            this.btnRemotestOnlineWS.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestOnlineWS.TabIndex = 16;
-            this.btnRemotestOnlineWS.TabStop = false;
-            this.btnRemotestOnlineWS.Text = "Test: Onl. WS";
-            this.btnRemotestOnlineWS.UseVisualStyleBackColor = true;
-            this.btnRemotestOnlineWS.Click += new System.EventHandler(this.btnRemotestOnlineWS_Click);
+            this.btnRemoteTestOnlineWS.Location = new System.Drawing.Point(650, 409);
+            this.btnRemoteTestOnlineWS.Name = "btnRemoteTestOnlineWS";
+            this.btnRemoteTestOnlineWS.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoteTestOnlineWS.TabIndex = 16;
+            this.btnRemoteTestOnlineWS.TabStop = false;
+            this.btnRemoteTestOnlineWS.Text = "Test: Onl. WS";
+            this.btnRemoteTestOnlineWS.UseVisualStyleBackColor = true;
+            this.btnRemoteTestOnlineWS.Click += new System.EventHandler(this.btnRemoteTestOnlineWS_Click);
             //
-            // btnRemotestLocalWS
+            // btnRemoteTestLocalWS
             //
-            this.btnRemotestLocalWS.Location = new System.Drawing.Point(551, 409);
-            this.btnRemotestLocalWS.Name = "btnRemotestLocalWS";
-            this.btnRemotestLocalWS.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestLocalWS.TabIndex = 16;
-            this.btnRemotestLocalWS.TabStop = false;
-            this.btnRemotestLocalWS.Text = "Test: Local WS";
-            this.btnRemotestLocalWS.UseVisualStyleBackColor = true;
-            this.btnRemotestLocalWS.Click += new System.EventHandler(this.btnRemotestLocalWS_Click);
+            this.btnRemoteTestLocalWS.Location = new System.Drawing.Point(551, 409);
+            this.btnRemoteTestLocalWS.Name = "btnRemoteTestLocalWS";
+            this.btnRemoteTestLocalWS.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoteTestLocalWS.TabIndex = 16;
+            this.btnRemoteTestLocalWS.TabStop = false;
+            this.btnRemoteTestLocalWS.Text = "Test: Local WS";
+            this.btnRemoteTestLocalWS.UseVisualStyleBackColor = true;
+            this.btnRemoteTestLocalWS.Click += new System.EventHandler(this.btnRemoteTestLocalWS_Click);
             //
-            // btnRemotestEmail
+            // btnRemoteTestEmail
             //
-            this.btnRemotestEmail.Location = new System.Drawing.Point(551, 381);
-            this.btnRemotestEmail.Name = "btnRemotestEmail";
-            this.btnRemotestEmail.Size = new System.Drawing.Size(90, 23);
-            this.btnRemotestEmail.TabIndex = 16;
-            this.btnRemotestEmail.TabStop = false;
-            this.btnRemotestEmail.Text = "Test: E-mail";
-            this.btnRemotestEmail.UseVisualStyleBackColor = true;
-            this.btnRemotestEmail.Click += new System.EventHandler(this.btnRemotestEmail_Click);
+            this.btnRemoteTestEmail.Location = new System.Drawing.Point(551, 381);
+            this.btnRemoteTestEmail.Name = "btnRemoteTestEmail";
+            this.btnRemoteTestEmail.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoteTestEmail.TabIndex = 16;
+            this.btnRemoteTestEmail.TabStop = false;
+            this.btnRemoteTestEmail.Text = "Test: E-mail";
+            this.btnRemoteTestEmail.UseVisualStyleBackColor = true;
+            this.btnRemoteTestEmail.Click += new System.EventHandler(this.btnRemoteTestEmail_Click);
             //
             // btnSendEmail
             //

@@ -501,7 +501,7 @@ namespace valbeNex
             this.lblSecurityText = new System.Windows.Forms.Label();
             this.label87 = new System.Windows.Forms.Label();
             this.label86 = new System.Windows.Forms.Label();
-            this.txtMessageContext = new System.Windows.Forms.TextBox();
+            this.txtMessageText = new System.Windows.Forms.TextBox();
             this.label85 = new System.Windows.Forms.Label();
             this.txtSecurityCode = new System.Windows.Forms.TextBox();
             this.txtMessageSubject = new System.Windows.Forms.TextBox();
@@ -514,10 +514,10 @@ namespace valbeNex
             this.tabWebFtp = new System.Windows.Forms.TabPage();
             this.tabWebPage = new System.Windows.Forms.TabPage();
             this.txtPhpTemplate = new System.Windows.Forms.TextBox();
-            this.btnRemotestAccount = new System.Windows.Forms.Button();
-            this.btnRemotestOnlineWS = new System.Windows.Forms.Button();
-            this.btnRemotestLocalWS = new System.Windows.Forms.Button();
-            this.btnRemotestEmail = new System.Windows.Forms.Button();
+            this.btnRemoteTestAccount = new System.Windows.Forms.Button();
+            this.btnRemoteTestOnlineWS = new System.Windows.Forms.Button();
+            this.btnRemoteTestLocalWS = new System.Windows.Forms.Button();
+            this.btnRemoteTestEmail = new System.Windows.Forms.Button();
             this.btnSendEmail = new System.Windows.Forms.Button();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.grpRemoteOnline = new System.Windows.Forms.GroupBox();
@@ -626,7 +626,7 @@ namespace valbeNex
             this.clmFtpRemoteSize = new System.Windows.Forms.ColumnHeader();
             this.cmsFtpRemote = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.newFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newDirecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.attributesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.renameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1336,7 +1336,7 @@ namespace valbeNex
         private System.Windows.Forms.Label lblSecurityText;
         private System.Windows.Forms.Label label87;
         private System.Windows.Forms.Label label86;
-        private System.Windows.Forms.TextBox txtMessageContext;
+        private System.Windows.Forms.TextBox txtMessageText;
         private System.Windows.Forms.Label label85;
         private System.Windows.Forms.TextBox txtSecurityCode;
         private System.Windows.Forms.TextBox txtMessageSubject;
@@ -1349,10 +1349,10 @@ namespace valbeNex
         private System.Windows.Forms.TabPage tabWebFtp;
         private System.Windows.Forms.TabPage tabWebPage;
         private System.Windows.Forms.TextBox txtPhpTemplate;
-        private System.Windows.Forms.Button btnRemotestAccount;
-        private System.Windows.Forms.Button btnRemotestOnlineWS;
-        private System.Windows.Forms.Button btnRemotestLocalWS;
-        private System.Windows.Forms.Button btnRemotestEmail;
+        private System.Windows.Forms.Button btnRemoteTestAccount;
+        private System.Windows.Forms.Button btnRemoteTestOnlineWS;
+        private System.Windows.Forms.Button btnRemoteTestLocalWS;
+        private System.Windows.Forms.Button btnRemoteTestEmail;
         private System.Windows.Forms.Button btnSendEmail;
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.GroupBox grpRemoteOnline;
@@ -1461,7 +1461,7 @@ namespace valbeNex
         private System.Windows.Forms.ColumnHeader clmFtpRemoteSize;
         private System.Windows.Forms.ContextMenuStrip cmsFtpRemote;
         private System.Windows.Forms.ToolStripMenuItem newFileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem newDirecToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem attributesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem renameToolStripMenuItem;
@@ -1485,7 +1485,7 @@ namespace valbeNex
         private System.Windows.Forms.ColumnHeader clmPeerCardProvider;
         private System.Windows.Forms.ColumnHeader clmPeerCardLevel;
         private System.Windows.Forms.ColumnHeader clmPeerCardDistance;
-        private PriraroLogger ml;
+        private PriraroLogger priraroLogger;
         private WebUpdater updater;
         private SaveWindow winPosition;
         public System.Collections.Queue ignoreOffline = new System.Collections.Queue();

@@ -421,7 +421,7 @@ namespace valbeNex
         /// <summary>
         /// The checkboxes take the item's rwx letters from the listing (kept in the item's Tag).
         /// </summary>
-        private void newDirecToolStripMenuItem_Click(object sender, EventArgs e)
+        private void attributesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ListViewItem item = SelectedRemoteItem();
             if (item == null) return;

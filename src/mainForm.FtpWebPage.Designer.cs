@@ -139,7 +139,7 @@ namespace valbeNex
 			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Priraro Manager";
 			base.Load += new System.EventHandler(mainForm_Load);
-			base.ClientSizeChanged += new System.EventHandler(Form1_ClientSizeChanged);
+			base.ClientSizeChanged += new System.EventHandler(mainForm_ClientSizeChanged);
 			base.Shown += new System.EventHandler(mainForm_Shown);
 			base.Move += new System.EventHandler(mainForm_Move);
 			base.ResizeEnd += new System.EventHandler(mainForm_ResizeEnd);

@@ -16,23 +16,23 @@ namespace valbeNex
                 txtPriraroLog.AppendText("No trace port: put traceport=PORT into " + config["ini"].ToString() + "\r\n");
                 return;
             }
-            ml.SetTracePort(port);
-            ml.SetShowLog(pnlPriraroLog.Visible);
-            ml.Start();
+            priraroLogger.SetTracePort(port);
+            priraroLogger.SetShowLog(pnlPriraroLog.Visible);
+            priraroLogger.Start();
             btnPriraroLogStart.Enabled = false;
             btnPriraroLogStop.Enabled = true;
         }
 
         private void btnPriraroLogStop_Click(object sender, EventArgs e)
         {
-            ml.Stop();
+            priraroLogger.Stop();
             btnPriraroLogStart.Enabled = true;
             btnPriraroLogStop.Enabled = false;
         }
 
         private void btnPriraroLogClear_Click(object sender, EventArgs e)
         {
-            ml.Clear();
+            priraroLogger.Clear();
         }
 
         private void btnPriraroLogFilter_Click(object sender, EventArgs e)
@@ -47,13 +47,13 @@ namespace valbeNex
 
         private void txtPriraroLogKeyword_TextChanged(object sender, EventArgs e)
         {
-            ml.SetFilter(txtPriraroLogKeyword.Text.ToUpper());
+            priraroLogger.SetFilter(txtPriraroLogKeyword.Text.ToUpper());
         }
 
         private void btnPriraroLogFilterReset_Click(object sender, EventArgs e)
         {
             txtPriraroLogKeyword.Text = "";
-            ml.SetFilter("");
+            priraroLogger.SetFilter("");
         }
 
         private void pnlPriraroLogFilter_VisibleChanged(object sender, EventArgs e)
@@ -66,16 +66,16 @@ namespace valbeNex
             txtPriraroLog.WordWrap = chkPriraroLogWrap.Checked;
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkWatchDog_CheckedChanged(object sender, EventArgs e)
         {
-            ml.SetWdEnabled(chkWatchDog.Checked);
+            priraroLogger.SetWdEnabled(chkWatchDog.Checked);
             pnlWatchDog.Visible = chkWatchDog.Checked;
         }
 
         private void pnlPriraroLog_VisibleChanged(object sender, EventArgs e)
         {
             // Lines are written only while the page is shown; behind it the watchdog still listens.
-            ml.SetShowLog(pnlPriraroLog.Visible);
+            priraroLogger.SetShowLog(pnlPriraroLog.Visible);
         }
 
         private void txtPriraroLog_Leave(object sender, EventArgs e)
@@ -87,33 +87,33 @@ namespace valbeNex
 
         private void btnNewCsLogStart_Click(object sender, EventArgs e)
         {
-            if (nl.GetTableChannelInfoCount() == 0) LoadChannelInfo();
+            if (newCsLogger.GetTableChannelInfoCount() == 0) LoadChannelInfo();
             int port;
             if (linuxMode)
             {
                 int.TryParse(config["newCsPort"].ToString(), out port);
-                nl.SetIp(config["newCsIp"].ToString());
-                nl.SetPassword(config["newCsPassword"].ToString());
+                newCsLogger.SetIp(config["newCsIp"].ToString());
+                newCsLogger.SetPassword(config["newCsPassword"].ToString());
             }
             else
             {
                 int.TryParse(config["winNewCsPort"].ToString(), out port);
-                nl.SetIp("127.0.0.1");
-                nl.SetPassword(config["winNewCsPass"].ToString());
+                newCsLogger.SetIp("127.0.0.1");
+                newCsLogger.SetPassword(config["winNewCsPass"].ToString());
             }
-            nl.SetTracePort(port);
-            nl.SetAuth(chkNewCsAuth.Checked);
-            nl.Start();
+            newCsLogger.SetTracePort(port);
+            newCsLogger.SetAuth(chkNewCsAuth.Checked);
+            newCsLogger.Start();
         }
 
         private void btnNewCsLogStop_Click(object sender, EventArgs e)
         {
-            nl.Stop();
+            newCsLogger.Stop();
         }
 
         private void btnNewCsClear_Click(object sender, EventArgs e)
         {
-            nl.Clear();
+            newCsLogger.Clear();
         }
 
         private void chkNewCsWrap_CheckedChanged(object sender, EventArgs e)
@@ -123,10 +123,10 @@ namespace valbeNex
 
         private void chkNewCsAuth_CheckedChanged(object sender, EventArgs e)
         {
-            nl.SetAuth(chkNewCsAuth.Checked);
+            newCsLogger.SetAuth(chkNewCsAuth.Checked);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnNewCsCommands_Click(object sender, EventArgs e)
         {
             pnlNewCsCommands.Visible = !pnlNewCsCommands.Visible;
         }
@@ -143,42 +143,42 @@ namespace valbeNex
 
         private void lnkNewCsHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("help");
+            newCsLogger.AddCommand("help");
         }
 
         private void lnkNewCsCards_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("cards");
+            newCsLogger.AddCommand("cards");
         }
 
         private void lnkNewCsCache_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("cache");
+            newCsLogger.AddCommand("cache");
         }
 
-        private void linkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkNewCsVersion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("version");
+            newCsLogger.AddCommand("version");
         }
 
         private void lnkNewCsUptime_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("uptime");
+            newCsLogger.AddCommand("uptime");
         }
 
         private void lnkNewCsReaders_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("readers");
+            newCsLogger.AddCommand("readers");
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkNewCsUser_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("users");
+            newCsLogger.AddCommand("users");
         }
 
         private void lnkNewCsCardInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            nl.AddCommand("cardinfo");
+            newCsLogger.AddCommand("cardinfo");
         }
 
         private void pnlNewCsLog_VisibleChanged(object sender, EventArgs e)
@@ -201,7 +201,7 @@ namespace valbeNex
         {
             string command = txtNewCsCommand.Text.Trim();
             if (command == "") return;
-            nl.AddCommand(command);
+            newCsLogger.AddCommand(command);
             txtNewCsCommand.Text = "";
         }
 
@@ -218,8 +218,8 @@ namespace valbeNex
                 int space = line.IndexOf(' ');
                 if (space <= 0) continue;
                 string key = line.Substring(0, space);
-                if (!nl.TableChannelInfoKeyExists(key))
-                    nl.TableChannelInfoAdd(key, line.Substring(space + 1).Trim());
+                if (!newCsLogger.TableChannelInfoKeyExists(key))
+                    newCsLogger.TableChannelInfoAdd(key, line.Substring(space + 1).Trim());
             }
         }
     }

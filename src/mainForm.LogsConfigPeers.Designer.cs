@@ -313,7 +313,7 @@ namespace valbeNex {
             this.chkWatchDog.TabIndex = 5;
             this.chkWatchDog.Text = "Enable WatchDog";
             this.chkWatchDog.UseVisualStyleBackColor = true;
-            this.chkWatchDog.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkWatchDog.CheckedChanged += new System.EventHandler(this.chkWatchDog_CheckedChanged);
             // 
             // btnPriraroLogClear
             // 
@@ -459,7 +459,7 @@ namespace valbeNex {
             this.lnkNewCsVersion.TabIndex = 0;
             this.lnkNewCsVersion.TabStop = true;
             this.lnkNewCsVersion.Text = "Version";
-            this.lnkNewCsVersion.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel5_LinkClicked);
+            this.lnkNewCsVersion.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNewCsVersion_LinkClicked);
             // 
             // lnkNewCsUptime
             // 
@@ -492,7 +492,7 @@ namespace valbeNex {
             this.lnkNewCsUser.TabIndex = 0;
             this.lnkNewCsUser.TabStop = true;
             this.lnkNewCsUser.Text = "Users";
-            this.lnkNewCsUser.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.lnkNewCsUser.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNewCsUser_LinkClicked);
             // 
             // lnkNewCsCardInfo
             // 
@@ -563,7 +563,7 @@ namespace valbeNex {
             this.btnNewCsCommands.TabStop = false;
             this.btnNewCsCommands.Text = "Commands";
             this.btnNewCsCommands.UseVisualStyleBackColor = true;
-            this.btnNewCsCommands.Click += new System.EventHandler(this.button1_Click);
+            this.btnNewCsCommands.Click += new System.EventHandler(this.btnNewCsCommands_Click);
             // 
             // btnNewCsLogStop
             // 

@@ -16,8 +16,8 @@ namespace valbeNex
 {
     public partial class mainForm : Form
     {
-        private FormWindowState fws = FormWindowState.Normal;
-        private NewCsLogger nl;
+        private FormWindowState lastWindowState = FormWindowState.Normal;
+        private NewCsLogger newCsLogger;
         #region events
         private void openTelnetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -131,12 +131,12 @@ namespace valbeNex
         private void stopToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // The logger is stopped before NewCS is stopped, and only when it is enabled.
-            if (nl.GetLogEnable()) nl.Stop();
+            if (newCsLogger.GetLogEnable()) newCsLogger.Stop();
             StopWindowsNewCS();
         }
         private void restartToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (nl.GetLogEnable()) nl.Stop();
+            if (newCsLogger.GetLogEnable()) newCsLogger.Stop();
             StopWindowsNewCS();
             // A short pause between stop and start gives the old process time to exit before the
             // new one starts.
@@ -160,7 +160,7 @@ namespace valbeNex
             {
                 // The form returns to the window state it had before going to the tray, and Normal
                 // is used if that state can't be applied.
-                this.WindowState = fws;
+                this.WindowState = lastWindowState;
             }
             catch (Exception)
             {
@@ -213,8 +213,8 @@ namespace valbeNex
         {
             changeButtonColor("Messages");
             pnlMessages.Visible = true;
-            // The mail setup runs lazily, only while no recipients are loaded.
-            if (cmbMessageTo.Items.Count == 0) EmailInit();
+            // The Messages setup runs lazily, only while no recipients are loaded.
+            if (cmbMessageTo.Items.Count == 0) MessagesInit();
         }
         private void btnWeb_Click(object sender, EventArgs e)
         {
@@ -266,7 +266,7 @@ namespace valbeNex
                 txtCustomFile.Text = "";
             }
         }
-        private void Form1_ClientSizeChanged(object sender, EventArgs e)
+        private void mainForm_ClientSizeChanged(object sender, EventArgs e)
         {
             Size fSize = ClientSize;
             // Offsets are measured from the client size plus a fixed margin. For example, a
@@ -324,14 +324,14 @@ namespace valbeNex
         }
         private void mainForm_Move(object sender, EventArgs e)
         {
-            // A minimized window goes to the tray; fws keeps the state to restore.
+            // A minimized window goes to the tray; lastWindowState keeps the state to restore.
             if (WindowState == FormWindowState.Minimized)
             {
                 notIcoSystemTray.Visible = true;
                 ShowInTaskbar = false;
                 return;
             }
-            fws = WindowState;
+            lastWindowState = WindowState;
             winPosition.Save();
         }
         private void mainForm_ResizeEnd(object sender, EventArgs e)
@@ -368,10 +368,9 @@ namespace valbeNex
             tempContent = tempContent.Trim();
             string[] fLines = tempContent.Split('\n');
             ArrayList theList = new ArrayList();
-            string lineStr = "", fLine;
-            foreach (string fl in fLines)
+            string lineStr = "";
+            foreach (string fLine in fLines)
             {
-                fLine = fl;
                 lineStr += fLine;
                 // Lines keep their trailing '\r' because the split is on '\n' alone, so each
                 // stored profile is a block of '\r'-separated lines ending at "[endprofile]". Any
@@ -389,10 +388,9 @@ namespace valbeNex
         {
             attribute += ":";
             string[] pLines = profileContent.Split('\r');
-            string checkStr = "", pLine;
-            foreach (string pl in pLines)
+            string checkStr = "";
+            foreach (string pLine in pLines)
             {
-                pLine = pl;
                 checkStr = pLine.Trim();
                 if (checkStr.Length >= attribute.Length && checkStr.Substring(0, attribute.Length) == attribute)
                     return checkStr.Substring(attribute.Length).Trim();
@@ -574,42 +572,42 @@ namespace valbeNex
         }
         private void LoadProfileValues(int index)
         {
-            string fValue = profiles[index].ToString();
-            txtProfileName.Text = GetProfileValue(fValue, "name");
-            cmbType.Text = GetProfileValue(fValue, "type");
+            string profileContent = profiles[index].ToString();
+            txtProfileName.Text = GetProfileValue(profileContent, "name");
+            cmbType.Text = GetProfileValue(profileContent, "type");
             // A profile with no type is treated as Linux, matching type index 0 in cmbType.
             if (cmbType.Text == "" || cmbType.Text.IndexOf("Linux") >= 0)
             {
-                txtIpAddress.Text = GetProfileValue(fValue, "ip");
-                txtFtpUser.Text = GetProfileValue(fValue, "ftpuser");
-                txtFtpPassword.Text = GetProfileValue(fValue, "ftppass");
-                txtTelnetUser.Text = GetProfileValue(fValue, "teluser");
-                txtTelnetPassword.Text = GetProfileValue(fValue, "telpass");
-                txtPortFtp.Text = GetProfileValue(fValue, "portftp");
-                txtPortTelnet.Text = GetProfileValue(fValue, "porttel");
-                txtPathToPriraro.Text = GetProfileValue(fValue, "pathmbox");
-                txtPathToConfig.Text = GetProfileValue(fValue, "pathconf");
-                txtNewCsIpAddress.Text = GetProfileValue(fValue, "newcsip");
-                txtNewCsPort.Text = GetProfileValue(fValue, "newcsport");
-                txtNewCsPassword.Text = GetProfileValue(fValue, "newcspass");
-                chkDisableTelnet.Checked = GetProfileValue(fValue, "distelnet") == "Y" ? true : false;
+                txtIpAddress.Text = GetProfileValue(profileContent, "ip");
+                txtFtpUser.Text = GetProfileValue(profileContent, "ftpuser");
+                txtFtpPassword.Text = GetProfileValue(profileContent, "ftppass");
+                txtTelnetUser.Text = GetProfileValue(profileContent, "teluser");
+                txtTelnetPassword.Text = GetProfileValue(profileContent, "telpass");
+                txtPortFtp.Text = GetProfileValue(profileContent, "portftp");
+                txtPortTelnet.Text = GetProfileValue(profileContent, "porttel");
+                txtPathToPriraro.Text = GetProfileValue(profileContent, "pathmbox");
+                txtPathToConfig.Text = GetProfileValue(profileContent, "pathconf");
+                txtNewCsIpAddress.Text = GetProfileValue(profileContent, "newcsip");
+                txtNewCsPort.Text = GetProfileValue(profileContent, "newcsport");
+                txtNewCsPassword.Text = GetProfileValue(profileContent, "newcspass");
+                chkDisableTelnet.Checked = GetProfileValue(profileContent, "distelnet") == "Y" ? true : false;
             }
             else
             {
-                txtWinPriraroExe.Text = GetProfileValue(fValue, "mboxexe");
-                txtWinPriraroCfg.Text = GetProfileValue(fValue, "mboxcfg");
-                chkWinPriraroAutostart.Checked = GetProfileValue(fValue, "mboxstart") == "Y" ? true : false;
-                txtWinNewCsExe.Text = GetProfileValue(fValue, "newcsexe");
-                txtWinNewCsPort.Text = GetProfileValue(fValue, "newcsport");
-                txtWinNewCsPassword.Text = GetProfileValue(fValue, "newcspass");
-                chkWinNewCsAutostart.Checked = GetProfileValue(fValue, "newcsstart") == "Y" ? true : false;
-                chkWinLeavePriraro.Checked = GetProfileValue(fValue, "leavembox") == "Y" ? true : false;
-                chkWinLeaveNewCs.Checked = GetProfileValue(fValue, "leavenewcs") == "Y" ? true : false;
+                txtWinPriraroExe.Text = GetProfileValue(profileContent, "mboxexe");
+                txtWinPriraroCfg.Text = GetProfileValue(profileContent, "mboxcfg");
+                chkWinPriraroAutostart.Checked = GetProfileValue(profileContent, "mboxstart") == "Y" ? true : false;
+                txtWinNewCsExe.Text = GetProfileValue(profileContent, "newcsexe");
+                txtWinNewCsPort.Text = GetProfileValue(profileContent, "newcsport");
+                txtWinNewCsPassword.Text = GetProfileValue(profileContent, "newcspass");
+                chkWinNewCsAutostart.Checked = GetProfileValue(profileContent, "newcsstart") == "Y" ? true : false;
+                chkWinLeavePriraro.Checked = GetProfileValue(profileContent, "leavembox") == "Y" ? true : false;
+                chkWinLeaveNewCs.Checked = GetProfileValue(profileContent, "leavenewcs") == "Y" ? true : false;
             }
-            chkDefaultProfile.Checked = GetProfileValue(fValue, "default") == "Y" ? true : false;
+            chkDefaultProfile.Checked = GetProfileValue(profileContent, "default") == "Y" ? true : false;
             // The "sendauth" value is read here only, so it is false unless the file contains
             // "sendauth:Y".
-            newCSsendAuth = GetProfileValue(fValue, "sendauth") == "Y" ? true : false;
+            newCSsendAuth = GetProfileValue(profileContent, "sendauth") == "Y" ? true : false;
         }
         private void RemoveProfileByIndex(int index)
         {
@@ -726,21 +724,21 @@ namespace valbeNex
             if (fCheck)
             {
                 string pName = txtProfileName.Text.ToString().Trim();
-                bool newProfile = false;
+                bool profileExists = false;
                 foreach (string pr in cmbProfiles.Items)
                 {
                     // The match is against the names shown in the combo box. A true value here
                     // means the name already exists, so the user is asked before it is
                     // overwritten.
-                    if (pr == pName) newProfile = true;
+                    if (pr == pName) profileExists = true;
                 }
-                if (!newProfile)
+                if (!profileExists)
                 {
                     saveProfile();
                 }
                 else
                 {
-                    if (newProfile && MessageBox.Show("Profile with this name already exists, overwrite the settings?", "PRIRARO Manager: Save Profile", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    if (profileExists && MessageBox.Show("Profile with this name already exists, overwrite the settings?", "PRIRARO Manager: Save Profile", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
                         saveProfile();
                     }

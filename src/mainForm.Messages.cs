@@ -21,7 +21,7 @@ namespace valbeNex
         /// address|contact|forum page) and the peers of the last refresh, each once. The kept
         /// Inbox and Sent lists are loaded the first time.
         /// </summary>
-        private void EmailInit()
+        private void MessagesInit()
         {
             ArrayList targets = new ArrayList();
             if (File.Exists(messagesContactsFile))
@@ -150,13 +150,13 @@ namespace valbeNex
             }
             string from = config["profileName"].ToString();
             string to = cmbMessageTo.SelectedItem == null ? "" : cmbMessageTo.SelectedItem.ToString();
-            if (from == "" || to == "" || txtMessageContext.Text.Trim() == "")
+            if (from == "" || to == "" || txtMessageText.Text.Trim() == "")
             {
                 MessageBox.Show("An active profile, a target and a message are needed!", "PRIRARO Manager: Messages");
                 return;
             }
             string subject = txtMessageSubject.Text.Replace('\t', ' ');
-            string text = MessageEncoder.Encode(txtMessageContext.Text);
+            string text = MessageEncoder.Encode(txtMessageText.Text);
             string answer = MessagesRequest("messages/send",
                 "from=" + Uri.EscapeDataString(from) + "&to=" + Uri.EscapeDataString(to)
                 + "&subject=" + Uri.EscapeDataString(subject) + "&text=" + Uri.EscapeDataString(text));
@@ -170,7 +170,7 @@ namespace valbeNex
             AddMessageItem(lstSentMessages, parts[1], to, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), subject, text);
             SaveMessages(lstSentMessages, messagesSentFile);
             txtMessageSubject.Text = "";
-            txtMessageContext.Text = "";
+            txtMessageText.Text = "";
             NewSecurityCode();
             tabMessages.SelectedTab = tabMessagesSent;
         }
@@ -240,7 +240,7 @@ namespace valbeNex
             StringBuilder text = new StringBuilder("\r\n\r\n" + item.Text + " wrote (" + item.SubItems[2].Text + "):\r\n");
             foreach (string line in MessageEncoder.Decode(item.Tag.ToString()).Replace("\r\n", "\n").Split('\n'))
                 text.Append("> " + line + "\r\n");
-            txtMessageContext.Text = text.ToString();
+            txtMessageText.Text = text.ToString();
             NewSecurityCode();
             tabMessages.SelectedTab = tabMessagesNew;
         }

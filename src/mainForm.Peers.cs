@@ -36,7 +36,6 @@ namespace valbeNex
                 return;
             }
             shareOnlStruct so = (shareOnlStruct)tableShareOnl[lstPeerTable.SelectedItems[0].Text];
-            string now = DateTime.Now.ToString(dateFormat, CultureInfo.InvariantCulture);
 
             lblPeerAddress.Text = so.address;
             lblPeerBoxIdValue.Text = so.box_id;

@@ -31,10 +31,10 @@ namespace valbeNex
                 telnetObj = new Telnet(config["ipAddress"].ToString(), config["telnetUser"].ToString(), config["telnetPassword"].ToString(), port);
                 telnetObj.Enable(!chkDisableTelnet.Checked);
 
-                nl.SetIp(config["newCsIp"].ToString());
+                newCsLogger.SetIp(config["newCsIp"].ToString());
                 int.TryParse(config["newCsPort"].ToString(), out port);
-                nl.SetTracePort(port);
-                nl.SetPassword(config["newCsPassword"].ToString());
+                newCsLogger.SetTracePort(port);
+                newCsLogger.SetPassword(config["newCsPassword"].ToString());
 
                 // The box's paths always use "/", so the folder is cut at the last "/".
                 cfgPath = config["priraro.cfg"].ToString();
@@ -52,10 +52,10 @@ namespace valbeNex
                 telnetObj = new Telnet();
                 telnetObj.Enable(false);
 
-                nl.SetIp("127.0.0.1");
+                newCsLogger.SetIp("127.0.0.1");
                 int.TryParse(config["winNewCsPort"].ToString(), out port);
-                nl.SetTracePort(port);
-                nl.SetPassword(config["winNewCsPass"].ToString());
+                newCsLogger.SetTracePort(port);
+                newCsLogger.SetPassword(config["winNewCsPass"].ToString());
 
                 cfgPath = config["winPriraroCfg"].ToString();
                 folder = Path.GetDirectoryName(cfgPath);
@@ -67,7 +67,7 @@ namespace valbeNex
                 AddConfig("allow.list", Path.Combine(folder, "allow.list"));
                 AddConfig("add.data", Path.Combine(folder, "add.data"));
             }
-            nl.SetAuth(newCSsendAuth);
+            newCsLogger.SetAuth(newCSsendAuth);
             // The Config Files and Stat.Info panels load the files of the new profile on their next visit.
             firstConfig = true;
             firstAtStatInfo = true;

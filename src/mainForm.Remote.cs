@@ -156,22 +156,22 @@ namespace valbeNex
             barNextRemote.Value = Math.Max(0, Math.Min(remoteSeconds, remoteSeconds - left));
         }
 
-        private void btnRemotestEmail_Click(object sender, EventArgs e)
+        private void btnRemoteTestEmail_Click(object sender, EventArgs e)
         {
             MessageBox.Show(RemoteSend(0), "Test: E-mail");
         }
 
-        private void btnRemotestAccount_Click(object sender, EventArgs e)
+        private void btnRemoteTestAccount_Click(object sender, EventArgs e)
         {
             MessageBox.Show(RemoteSend(1), "Test: Account");
         }
 
-        private void btnRemotestLocalWS_Click(object sender, EventArgs e)
+        private void btnRemoteTestLocalWS_Click(object sender, EventArgs e)
         {
             MessageBox.Show(RemoteSend(2), "Test: Local WebServer");
         }
 
-        private void btnRemotestOnlineWS_Click(object sender, EventArgs e)
+        private void btnRemoteTestOnlineWS_Click(object sender, EventArgs e)
         {
             MessageBox.Show(RemoteSend(3), "Test: Online WebServer");
         }

@@ -774,7 +774,7 @@ namespace valbeNex
             this.cmsFtpRemote.BackColor = System.Drawing.SystemColors.Control;
             this.cmsFtpRemote.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newFileToolStripMenuItem,
-            this.newDirecToolStripMenuItem,
+            this.attributesToolStripMenuItem,
             this.viewToolStripMenuItem,
             this.editToolStripMenuItem,
             this.renameToolStripMenuItem,
@@ -797,10 +797,10 @@ namespace valbeNex
             this.createNewFolderToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
             this.createNewFolderToolStripMenuItem.Text = "Create new folder";
             this.createNewFolderToolStripMenuItem.Click += new System.EventHandler(this.createNewFolderToolStripMenuItem_Click);
-            this.newDirecToolStripMenuItem.Name = "newDirecToolStripMenuItem";
-            this.newDirecToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
-            this.newDirecToolStripMenuItem.Text = "Attributes";
-            this.newDirecToolStripMenuItem.Click += new System.EventHandler(this.newDirecToolStripMenuItem_Click);
+            this.attributesToolStripMenuItem.Name = "attributesToolStripMenuItem";
+            this.attributesToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
+            this.attributesToolStripMenuItem.Text = "Attributes";
+            this.attributesToolStripMenuItem.Click += new System.EventHandler(this.attributesToolStripMenuItem_Click);
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
             this.viewToolStripMenuItem.Text = "View";

@@ -90,9 +90,9 @@ namespace valbeNex
             AddConfig("ini_" + key, value);
             string text = "";
             bool saved = false;
-            foreach (string okl in getFileContent(config["ini"].ToString()).Trim().Split('\n'))
+            foreach (string oneLine in getFileContent(config["ini"].ToString()).Trim().Split('\n'))
             {
-                string line = okl.Trim();
+                string line = oneLine.Trim();
                 if (line == "") continue;
                 if (line.Split('=')[0].Trim() == key)
                 {

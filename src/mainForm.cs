@@ -148,14 +148,14 @@ namespace valbeNex
 
             if (config.ContainsKey("ini_window"))
             {
-                string windowName = config["ini_window"].ToString();
-                if (windowName == "maxim")
+                string windowLayout = config["ini_window"].ToString();
+                if (windowLayout == "maxim")
                 {
                     WindowState = FormWindowState.Maximized;
                 }
                 else
                 {
-                    string[] wLocSize = windowName.Split(';');
+                    string[] wLocSize = windowLayout.Split(';');
                     if (wLocSize.Length == 2)
                     {
                         string[] wLoc = wLocSize[0].Split(',');
@@ -180,8 +180,8 @@ namespace valbeNex
         }
         private void LoggerInit()
         {
-            ml = new PriraroLogger(txtPriraroLog, txtWatchDog, barPriraroTraffic);
-            nl = new NewCsLogger(txtNewCsLog, btnNewCsLogStart, btnNewCsLogStop);
+            priraroLogger = new PriraroLogger(txtPriraroLog, txtWatchDog, barPriraroTraffic);
+            newCsLogger = new NewCsLogger(txtNewCsLog, btnNewCsLogStart, btnNewCsLogStop);
         }
         /// <summary>
         /// Clear comes first so the Add calls below cannot throw on duplicate keys. Every path
@@ -299,9 +299,9 @@ namespace valbeNex
             alertList.Clear();
 
             // Blank lines inside the active block are added too, as an empty key.
-            foreach (string sok in lines)
+            foreach (string oneLine in lines)
             {
-                line = sok.Trim();
+                line = oneLine.Trim();
                 if (activate)
                 {
                     if (line.StartsWith("Profile=")) break;
@@ -432,9 +432,9 @@ namespace valbeNex
             string text = getFileContent(config["ident.info"].ToString()).Trim();
             string[] lines = text.Split('\n');
 
-            foreach (string okl in lines)
+            foreach (string oneLine in lines)
             {
-                string line = okl.Trim();
+                string line = oneLine.Trim();
                 string[] parts = line.Split(';');
                 if (parts.Length != 2) continue;
 
@@ -475,7 +475,7 @@ namespace valbeNex
         /// </summary>
         private string getPeerKey(string address)
         {
-            string key = "";
+            string keys = "";
             int no = 0;
             shareOnlStruct st = new shareOnlStruct();
             foreach (string Key in tableShareOnl.Keys)
@@ -483,11 +483,11 @@ namespace valbeNex
                 st = (shareOnlStruct)tableShareOnl[Key];
                 if (st.address == address)
                 {
-                    key += (no == 0 ? "" : ",") + Key;
+                    keys += (no == 0 ? "" : ",") + Key;
                     no++;
                 }
             }
-            return key;
+            return keys;
         }
         /// <summary>
         /// lastSort belongs to the caller and persists across clicks. Clicking the same column
@@ -522,10 +522,8 @@ namespace valbeNex
             xList.ListViewItemSorter = Sorter;
             if (!(xList.ListViewItemSorter is ListViewSorter))
                 return;
-            Sorter = (ListViewSorter)xList.ListViewItemSorter;
 
-            ListViewItem lvItem = xList.Items[topItem];
-            xList.TopItem = lvItem;
+            xList.TopItem = xList.Items[topItem];
 
             if (reColor) setListColor(xList);
         }
@@ -566,13 +564,10 @@ namespace valbeNex
         /// </summary>
         private string GenerateTime(string time, string now)
         {
-            DateTime Dtime = new DateTime();
-            Dtime = Convert.ToDateTime(time);
-            DateTime Dnow = new DateTime();
-            Dnow = Convert.ToDateTime(now);
+            DateTime Dtime = Convert.ToDateTime(time);
+            DateTime Dnow = Convert.ToDateTime(now);
             TimeSpan ts = Dnow - Dtime;
-            time = (ts.Days < 10 ? " " : "") + (ts.Days > 0 ? ts.ToString().Replace(".", "d ") : "0d " + ts.ToString());
-            return time;
+            return (ts.Days < 10 ? " " : "") + (ts.Days > 0 ? ts.ToString().Replace(".", "d ") : "0d " + ts.ToString());
         }
         public static bool isEmail(string inputEmail)
         {
@@ -593,8 +588,8 @@ namespace valbeNex
         private bool checkError(string error, string search)
         {
             string[] eArr = search.Split(',');
-            foreach (string eChar in eArr)
-                if (error.IndexOf(eChar.ToString()) < 0) return false;
+            foreach (string fragment in eArr)
+                if (error.IndexOf(fragment) < 0) return false;
             return true;
         }
         /// <summary>
@@ -605,13 +600,13 @@ namespace valbeNex
         {
             return "'" + (value ?? "").Replace("'", "'\\''") + "'";
         }
-        public bool FTPDownload(string filePath, string fileName)
+        public bool FTPDownload(string localPath, string remotePath)
         {
-            return FTPDownload(filePath, fileName, true, null);
+            return FTPDownload(localPath, remotePath, true, null);
         }
-        public bool FTPDownload(string filePath, string fileName, bool download)
+        public bool FTPDownload(string localPath, string remotePath, bool download)
         {
-            return FTPDownload(filePath, fileName, download, null);
+            return FTPDownload(localPath, remotePath, download, null);
         }
         /// <summary>
         /// The transfer is retried on a "(500)" error up to 5 attempts, with 100 ms between them.
@@ -619,7 +614,7 @@ namespace valbeNex
         /// when the transfer completes. When download is false, it only checks that the file can be
         /// opened. The progress bar uses a fixed 0..200 scale.
         /// </summary>
-        public bool FTPDownload(string filePath, string fileName, bool download, ProgressBar bar)
+        public bool FTPDownload(string localPath, string remotePath, bool download, ProgressBar bar)
         {
             string ip = config["ipAddress"].ToString().Trim();
             string ftpUser = config["ftpUser"].ToString().Trim();
@@ -640,9 +635,9 @@ namespace valbeNex
                 {
                     NetworkCredential login = new NetworkCredential(ftpUser, ftpPass);
 
-                    // fileName is joined after a "/", so a name with a leading "/" gives "//" in
+                    // remotePath is joined after a "/", so a name with a leading "/" gives "//" in
                     // the URI.
-                    Uri source = new Uri("ftp://" + ip + "/" + fileName);
+                    Uri source = new Uri("ftp://" + ip + "/" + remotePath);
 
                     FtpWebRequest request = (FtpWebRequest)WebRequest.Create(source);
                     request.Method = WebRequestMethods.Ftp.DownloadFile;
@@ -672,7 +667,7 @@ namespace valbeNex
                     }
                     if (download)
                     {
-                        output = new FileStream(filePath, FileMode.Create);
+                        output = new FileStream(localPath, FileMode.Create);
 
                         bytesRead = input.Read(buffer, 0, buffInt);
 
@@ -691,11 +686,11 @@ namespace valbeNex
                                 output.Write(buffer, 0, bytesRead);
                                 bytesRead = input.Read(buffer, 0, buffInt);
                                 // part counts the bytes of the next read rather than the one just
-                                // written. It reaches the full size only when the last, zero-byte
-                                // read happens. A server that gives no size (ContentLength -1)
+                                // written, so the first read is never counted and the bar ends short
+                                // of the full size by it. A server that gives no size (ContentLength -1)
                                 // leaves the bar at 0.
                                 part += bytesRead;
-                                if (fileSize > 0) FtpInvoke(delegate { bar.Value = (int)Math.Round(part * 200f / (float)fileSize); });
+                                if (fileSize > 0) FtpInvoke(delegate { bar.Value = (int)Math.Round(part * 200f / fileSize); });
                             }
                         }
                         output.Close();
@@ -718,7 +713,7 @@ namespace valbeNex
                     else
                     {
                         if (checkError(error, "(530)")) error = "Invalid FTP User and/or Password!";
-                        else if (checkError(error, "(550)")) error = "The \"" + fileName + "\" file not found!";
+                        else if (checkError(error, "(550)")) error = "The \"" + remotePath + "\" file not found!";
                         else if (checkError(error, "(500)")) error = "Network response error (Error:500)!";
                         else if (checkError(error, "Unable,connect,server")) error = "Can't connect to \"" + ip + "\" IP Address";
                         MessageBox.Show(error, "PRIRARO Manager: Network Error!");
@@ -727,26 +722,26 @@ namespace valbeNex
             }
             return ret;
         }
-        public void FTPUpload(string tempFile, string filePath)
+        public void FTPUpload(string localPath, string remotePath)
         {
-            FTPUpload(tempFile, filePath, "", null);
+            FTPUpload(localPath, remotePath, "", null);
         }
-        public void FTPUpload(string tempFile, string filePath, string chmod)
+        public void FTPUpload(string localPath, string remotePath, string chmod)
         {
-            FTPUpload(tempFile, filePath, chmod, null);
+            FTPUpload(localPath, remotePath, chmod, null);
         }
         /// <summary>
         /// A blank path is ignored, and a relative path gets a leading "/". The whole local file is
         /// read into memory first. In progress mode it is sent in 1024-byte blocks. For example,
         /// 2500 bytes gives 3 blocks, and the last one has 1024 - (3072 - 2500) = 452 bytes.
         /// </summary>
-        public void FTPUpload(string tempFile, string filePath, string chmod, ProgressBar bar)
+        public void FTPUpload(string localPath, string remotePath, string chmod, ProgressBar bar)
         {
             string ip = config["ipAddress"].ToString();
             string ftpUser = config["ftpUser"].ToString();
             string ftpPass = config["ftpPassword"].ToString();
-            if (filePath.Trim() == "") return;
-            if (filePath.Substring(0, 1) != "/") filePath = "/" + filePath.Trim();
+            if (remotePath.Trim() == "") return;
+            if (remotePath.Substring(0, 1) != "/") remotePath = "/" + remotePath.Trim();
 
             bool retry = true;
             int retryNum = 0;
@@ -759,7 +754,7 @@ namespace valbeNex
 
                 try
                 {
-                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + filePath));
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ip + remotePath));
 
                     request.Method = WebRequestMethods.Ftp.UploadFile;
                     request.Credentials = new NetworkCredential(ftpUser, ftpPass);
@@ -768,7 +763,7 @@ namespace valbeNex
                     request.UseBinary = true;
                     request.KeepAlive = false;
 
-                    stream = File.OpenRead(tempFile);
+                    stream = File.OpenRead(localPath);
                     byte[] buffer = new byte[stream.Length];
                     stream.Read(buffer, 0, buffer.Length);
                     stream.Close();
@@ -782,7 +777,7 @@ namespace valbeNex
                     else
                     {
                         int filePartSize = 1024;
-                        long blocks = (long)Math.Ceiling(((float)buffer.Length / (float)filePartSize));
+                        long blocks = (long)Math.Ceiling(((float)buffer.Length / filePartSize));
                         FtpInvoke(delegate
                         {
                             bar.Minimum = 0;
@@ -796,15 +791,15 @@ namespace valbeNex
                         for (int z = 0; z < blocks; z++)
                         {
                             byte[] buffer_part = new byte[filePartSize];
-                            int zisize = z < blocks - 1 ? filePartSize : filePartSize - (int)(filePartSize * blocks - buffer.Length);
-                            for (int zi = 0; zi < zisize; zi++) buffer_part[zi] = buffer[zi + z * filePartSize];
+                            int partSize = z < blocks - 1 ? filePartSize : filePartSize - (int)(filePartSize * blocks - buffer.Length);
+                            for (int zi = 0; zi < partSize; zi++) buffer_part[zi] = buffer[zi + z * filePartSize];
                             if (interrupt)
                             {
                                 break;
                             }
                             else
                             {
-                                reqStream.Write(buffer_part, 0, zisize);
+                                reqStream.Write(buffer_part, 0, partSize);
                                 FtpInvoke(delegate { bar.Value = z; });
                             }
                         }
@@ -821,8 +816,8 @@ namespace valbeNex
                         {
                             // GetDirectoryName returns backslashes on Windows, so they are turned
                             // back into "/" for the remote path.
-                            telnetObj.Execute("cd " + ShellQuote(Path.GetDirectoryName(filePath).Replace(@"\", "/")));
-                            telnetObj.Execute("chmod " + ShellQuote(chmod) + " " + ShellQuote(Path.GetFileName(filePath)));
+                            telnetObj.Execute("cd " + ShellQuote(Path.GetDirectoryName(remotePath).Replace(@"\", "/")));
+                            telnetObj.Execute("chmod " + ShellQuote(chmod) + " " + ShellQuote(Path.GetFileName(remotePath)));
                             Thread.Sleep(200);
                             telnetObj.Close();
                         }

@@ -177,7 +177,7 @@ namespace valbeNex.Tests
                 {
                     Priv.Call(form, "initFTPclient");
                     Select(Priv.Get<ListView>(form, "lstFtpRemote"), "run.sh");
-                    Priv.Click(form, "newDirecToolStripMenuItem_Click");
+                    Priv.Click(form, "attributesToolStripMenuItem_Click");
                     TextBox octal = Priv.Get<TextBox>(form, "txtAttributeValue");
                     Assert.Equal("640", octal.Text);
                     Priv.Click(form, "btnAttribute755_Click");

@@ -116,9 +116,9 @@ namespace valbeNex.Tests
                 string[][] links = new[]
                 {
                     new[] { "lnkNewCsHelp_LinkClicked", "commands: help" }, new[] { "lnkNewCsCards_LinkClicked", "card 0100:00006A on" },
-                    new[] { "lnkNewCsCache_LinkClicked", "cache entries" }, new[] { "linkLabel5_LinkClicked", "stand-in 1.0" },
+                    new[] { "lnkNewCsCache_LinkClicked", "cache entries" }, new[] { "lnkNewCsVersion_LinkClicked", "stand-in 1.0" },
                     new[] { "lnkNewCsUptime_LinkClicked", "uptime 0d" }, new[] { "lnkNewCsReaders_LinkClicked", "status ok ecm" },
-                    new[] { "linkLabel2_LinkClicked", "console sessions 1" }, new[] { "lnkNewCsCardInfo_LinkClicked", "provids 00006A services 2" },
+                    new[] { "lnkNewCsUser_LinkClicked", "console sessions 1" }, new[] { "lnkNewCsCardInfo_LinkClicked", "provids 00006A services 2" },
                 };
                 foreach (string[] link in links)
                 {

@@ -46,7 +46,7 @@ namespace valbeNex.Tests
         {
             Priv.Get<ComboBox>(form, "cmbMessageTo").SelectedItem = to;
             Priv.Get<TextBox>(form, "txtMessageSubject").Text = subject;
-            Priv.Get<TextBox>(form, "txtMessageContext").Text = text;
+            Priv.Get<TextBox>(form, "txtMessageText").Text = text;
             Priv.Get<TextBox>(form, "txtSecurityCode").Text = Priv.Get<Label>(form, "lblSecurityText").Text;
             Priv.Click(form, "btnSendMessage_Click");
         }
@@ -118,7 +118,7 @@ namespace valbeNex.Tests
                     Priv.Pump();
                     Priv.Click(form, "btnInboxForward_Click");
                     Assert.Equal("Fw: Hello", Priv.Get<TextBox>(form, "txtMessageSubject").Text);
-                    Assert.EndsWith("> a\r\n> b\r\n", Priv.Get<TextBox>(form, "txtMessageContext").Text);
+                    Assert.EndsWith("> a\r\n> b\r\n", Priv.Get<TextBox>(form, "txtMessageText").Text);
                     inbox.Items[1].Checked = true;
                     Priv.Click(form, "btnInboxRemove_Click");
                 }

@@ -6,7 +6,7 @@ namespace valbeNex
 	{
 		private bool enabled;
 		private int interval;
-		private Thread proc;
+		private Thread refreshThread;
 		private mainForm mf;
 		public Autorefresh( mainForm parent)
 		{
@@ -19,10 +19,10 @@ namespace valbeNex
 			if(enabled) return;
 			enabled = true;
 			interval = minutes*60;
-			proc = new Thread(new ThreadStart(ARProcess));
-			proc.IsBackground = true;
-			proc.Priority = ThreadPriority.Lowest;
-			proc.Start();
+			refreshThread = new Thread(new ThreadStart(ARProcess));
+			refreshThread.IsBackground = true;
+			refreshThread.Priority = ThreadPriority.Lowest;
+			refreshThread.Start();
 		}
 
 		public void Stop()
@@ -30,7 +30,7 @@ namespace valbeNex
 			if(enabled)
 			{
 				enabled = false;
-				proc.Abort();
+				refreshThread.Abort();
 			}
 		}
 		

@@ -8,9 +8,9 @@ namespace valbeNex
 	{
 		private string filename;
 		private bool enabled;
-		public DebugLogger( bool logEnabled, string fn)
+		public DebugLogger( bool logEnabled, string fileName)
 		{
-			filename = fn;
+			filename = fileName;
 			enabled = logEnabled;
 		}
 
@@ -19,9 +19,9 @@ namespace valbeNex
 			if(enabled)
 			{
 				text = "[ " + DateTime.Now.ToString() + " ] " + text;
-				TextWriter l = new StreamWriter( filename, true);
-				l.WriteLine(text);
-				l.Close();
+				TextWriter writer = new StreamWriter( filename, true);
+				writer.WriteLine(text);
+				writer.Close();
 			}
 		}
 	}

@@ -19,8 +19,8 @@ namespace valbeNex
     // структура дерева интерфейса сопряжения
     struct shareInfoStruct
     {
-        public Int32 card_id;      // index of parent item in Map.CARDS 
-        public string address;     // cardN db key 
+        public Int32 card_id;      // card id, the key of tableShareInfo
+        public string address;     // peer address
         // decode struct:
         public string prov_id;
         public Int16 slot;
@@ -33,13 +33,13 @@ namespace valbeNex
     struct shareOnlStruct
     {
         public Byte online_status; // 0, 1(PRIRARO), 2
-        public string address; // cardN db key 
+        public string address; // peer address
         public string ip;
         public string box_id;
         public string priraro_protocol; // SVII
-        public Int32 cards; // maximum cardN
-        public Int32 locals; // locN value's (RUS)
-        public Int32 local_another; // locN value's (another)
+        public Int32 cards; // number of cards
+        public Int32 locals; // locals
+        public Int32 local_another; // locals on another
         public string toolTipText;
         public string card_ids; // string of found indexes
     } // shareOnLStruct

@@ -37,8 +37,8 @@ namespace valbeNex {
 		/// Joins list entries. Paths must not contain this char or fileseparator, or Split breaks
 		/// them apart.
 		/// </summary>
-		private char	  separator  = (char)'\u002A';
-		private char	  fileseparator = (char)'\u003E';
+		private char	  separator  = '\u002A';
+		private char	  fileseparator = '\u003E';
 
 		/// <summary>
 		/// The "all" flags keep one choice for the rest of the run. waiting is polled by the worker
@@ -298,10 +298,10 @@ namespace valbeNex {
 		/// Shown returns at once so the form can paint while the copy runs.
 		/// </summary>
 		private void FTPCopyForm_Shown(object sender, System.EventArgs e) {
-			System.Threading.Thread Start = new System.Threading.Thread(new System.Threading.ThreadStart(this.StartProcess));
-			Start.IsBackground	= true;
-			Start.Priority		= System.Threading.ThreadPriority.Lowest;
-			Start.Start();
+			System.Threading.Thread copyThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.StartProcess));
+			copyThread.IsBackground	= true;
+			copyThread.Priority		= System.Threading.ThreadPriority.Lowest;
+			copyThread.Start();
 		}
 		/// <summary>
 		/// Folders must exist before any file is copied into them. Each stage checks interrupt so
@@ -333,37 +333,37 @@ namespace valbeNex {
 			if (mf.interrupt) { AbortProcess(); return; }
 
 			AddLog("Checking files...\r\n");
-			// ft makes each remote folder be listed only once. fList holds upper-cased "dir/NAME"
-			// of remote regular files, so the overwrite check ignores case.
-			Hashtable ft		= new Hashtable();
-			Hashtable fList		= new Hashtable();
+			// listedFolders makes each remote folder be listed only once. remoteFiles holds
+			// upper-cased "dir/NAME" of remote regular files, so the overwrite check ignores case.
+			Hashtable listedFolders		= new Hashtable();
+			Hashtable remoteFiles		= new Hashtable();
 			if (upload && files!=null) {
 				foreach (string fpath in files) {
-					string path			= fpath.Substring(0, (fpath.IndexOf('>'))); // path_of '>' file_length
-					string ldirectory	= Path.GetDirectoryName(path);
+					string path			= fpath.Substring(0, (fpath.IndexOf(fileseparator))); // path_of '>' file_length
+					string remoteFolder	= Path.GetDirectoryName(path);
 					if (mf.interrupt) { AbortProcess(); return; }
 
 					// A file directly in currLocal gives a directory shorter than currLocal. With
 					// currLocal "C:\m\", currRemote "/r/" and file "C:\m\b.txt", the result is
 					// "/r" and the key is "/R/B.TXT".
-					ldirectory	= (ldirectory.Length < currLocal.Length) ? "" : ldirectory.Substring(currLocal.Length);
-					ldirectory	= ldirectory.Replace("\\","/");
-					ldirectory	= currRemote + ldirectory;
-					if (ldirectory.EndsWith("/")) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
+					remoteFolder	= (remoteFolder.Length < currLocal.Length) ? "" : remoteFolder.Substring(currLocal.Length);
+					remoteFolder	= remoteFolder.Replace("\\","/");
+					remoteFolder	= currRemote + remoteFolder;
+					if (remoteFolder.EndsWith("/")) remoteFolder = remoteFolder.Substring(0,remoteFolder.Length-1);
 
-					if (!ft.ContainsKey(ldirectory)) {
-						ft[ldirectory]		= true;
+					if (!listedFolders.ContainsKey(remoteFolder)) {
+						listedFolders[remoteFolder]		= true;
 
-						string[] temp		= mf.GetFTPFiles(ldirectory);
+						string[] temp		= mf.GetFTPFiles(remoteFolder);
 						if (temp!=null) {
 							Queue dirInfo		= mf.CreateFileTable(temp);
 							foreach (fileInfo fInfo in dirInfo) {
 								if (mf.interrupt) { AbortProcess(); return; }
 
 								if (fInfo.attr.StartsWith("-")) {
-									string tPath			= ldirectory.ToUpper() + "/" + fInfo.name.ToUpper();
-									if (!fList.ContainsKey(tPath)) {
-										fList[tPath]		= true;
+									string tPath			= remoteFolder.ToUpper() + "/" + fInfo.name.ToUpper();
+									if (!remoteFiles.ContainsKey(tPath)) {
+										remoteFiles[tPath]		= true;
 									}
 								}
 							}
@@ -384,61 +384,58 @@ namespace valbeNex {
 			if (upload) {
 				if (folders!=null) {
 					foreach (string f in folders) {
-						string path		= f;
-						string ldirectory	= path;
+						string remoteFolder	= f;
 						// Folder entries end with the directory separator, so the converted path ends with "/"
 						// and is trimmed.
-						ldirectory	= (ldirectory.Length < currLocal.Length) ? "" : ldirectory.Substring(currLocal.Length);
-						ldirectory	= ldirectory.Replace("\\","/");
-						if (ldirectory.EndsWith("/")) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
-						ldirectory	= currRemote + ldirectory;
-						mf.FTPMakeDirectory(ldirectory, false);
+						remoteFolder	= (remoteFolder.Length < currLocal.Length) ? "" : remoteFolder.Substring(currLocal.Length);
+						remoteFolder	= remoteFolder.Replace("\\","/");
+						if (remoteFolder.EndsWith("/")) remoteFolder = remoteFolder.Substring(0,remoteFolder.Length-1);
+						remoteFolder	= currRemote + remoteFolder;
+						mf.FTPMakeDirectory(remoteFolder, false);
 						if (mf.interrupt) { AbortProcess(); return; }
 					}
 				}
 			} else {
 				if (folders!=null) {
 					foreach (string f in folders) {
-						string path		= f;
-						string ldirectory	= path;
-						ldirectory	= ldirectory.Substring(currRemote.Length);
-						ldirectory	= ldirectory.Replace('/',Path.DirectorySeparatorChar);
-						if (ldirectory.EndsWith(Path.DirectorySeparatorChar.ToString())) ldirectory = ldirectory.Substring(0,ldirectory.Length-1);
-						ldirectory	= currLocal + ldirectory;
+						string localFolder	= f;
+						localFolder	= localFolder.Substring(currRemote.Length);
+						localFolder	= localFolder.Replace('/',Path.DirectorySeparatorChar);
+						if (localFolder.EndsWith(Path.DirectorySeparatorChar.ToString())) localFolder = localFolder.Substring(0,localFolder.Length-1);
+						localFolder	= currLocal + localFolder;
 						// A remote name that resolves outside currLocal, for example through "..",
 						// is not created.
-						if (!IsInsideLocal(ldirectory)) continue;
-						if (!Directory.Exists(ldirectory)) Directory.CreateDirectory(ldirectory);
+						if (!IsInsideLocal(localFolder)) continue;
+						if (!Directory.Exists(localFolder)) Directory.CreateDirectory(localFolder);
 					}
 				}
 			}
 			if (mf.interrupt) { AbortProcess(); return; }
 
-			ulong uploadSize		= 0;
+			ulong copiedSize		= 0;
 			if (upload) {
 				int p				= 0;
 				if (files!=null) {
 					foreach (string f in files) {
-						string path		= f;
-						string[] temp	= path.Split(fileseparator);
-						string ldirectory	= temp[0];
-						ldirectory	= ldirectory.Substring(currLocal.Length);
-						ldirectory	= ldirectory.Replace("\\","/");
-						ldirectory	= currRemote + ldirectory;
+						string[] temp	= f.Split(fileseparator);
+						string remotePath	= temp[0];
+						remotePath	= remotePath.Substring(currLocal.Length);
+						remotePath	= remotePath.Replace("\\","/");
+						remotePath	= currRemote + remotePath;
 
 						p++;
-						AddLog("\r\n" + p + " of " + filecnt + " Copy " + ldirectory + " (" + temp[1] + " bytes) ");
+						AddLog("\r\n" + p + " of " + filecnt + " Copy " + remotePath + " (" + temp[1] + " bytes) ");
 
 						bool go		= true;
 						// The prompt appears only while no "all" choice has been made. The loop
 						// pumps messages until a button clears waiting.
-						if (fList.ContainsKey(ldirectory.ToUpper())) {
+						if (remoteFiles.ContainsKey(remotePath.ToUpper())) {
 							if (!flagSkip && !flagOverwrite) {
 								// Paths of 60 chars or more show the first 27 and the last 27
 								// chars around " ... ".
 								OnUi(delegate {
 									pnlFileExists.Visible	= true;
-									lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+									lblFilePath.Text		= (remotePath.Length<60) ? remotePath : remotePath.Substring(0,27) + " ... " + remotePath.Substring(remotePath.Length-27);
 								});
 								waiting					= true;
 								while (waiting) {
@@ -455,38 +452,37 @@ namespace valbeNex {
 						}
 
 						if (go) {
-							mf.FTPUpload(temp[0],ldirectory,"",barCurrent);
+							mf.FTPUpload(temp[0],remotePath,"",barCurrent);
 						}
 						if (mf.interrupt) { AbortProcess(); return; }
 
 						// Skipped files still count, so the bar ends at 100. For example, 30 of
 						// 120 bytes gives 25. A total of zero shows 100.
-						uploadSize	+= Convert.ToUInt64(temp[1]);
-						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100; });
+						copiedSize	+= Convert.ToUInt64(temp[1]);
+						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)copiedSize * 100 / totalsize) : 100; });
 					}
 				}
 			} else {
 				int p				= 0;
 				if (files!=null) {
 					foreach (string f in files) {
-						string path		= f;
-						string[] temp	= path.Split(fileseparator);
-						string ldirectory	= temp[0];
-						ldirectory	= ldirectory.Substring(currRemote.Length);
-						ldirectory	= ldirectory.Replace('/',Path.DirectorySeparatorChar);
-						ldirectory	= currLocal + ldirectory;
+						string[] temp	= f.Split(fileseparator);
+						string localPath	= temp[0];
+						localPath	= localPath.Substring(currRemote.Length);
+						localPath	= localPath.Replace('/',Path.DirectorySeparatorChar);
+						localPath	= currLocal + localPath;
 
 						p++;
-						AddLog("\r\n" + p + " of " + filecnt + " Copy " + ldirectory + " (" + temp[1] + " bytes) ");
+						AddLog("\r\n" + p + " of " + filecnt + " Copy " + localPath + " (" + temp[1] + " bytes) ");
 
 						// Targets outside currLocal are never prompted for or written, but they
 						// still count toward progress.
-						bool go		= IsInsideLocal(ldirectory);
-						if (go && File.Exists(ldirectory)) {
+						bool go		= IsInsideLocal(localPath);
+						if (go && File.Exists(localPath)) {
 							if (!flagSkip && !flagOverwrite) {
 								OnUi(delegate {
 									pnlFileExists.Visible	= true;
-									lblFilePath.Text		= (ldirectory.Length<60) ? ldirectory : ldirectory.Substring(0,27) + " ... " + ldirectory.Substring(ldirectory.Length-27);
+									lblFilePath.Text		= (localPath.Length<60) ? localPath : localPath.Substring(0,27) + " ... " + localPath.Substring(localPath.Length-27);
 								});
 								waiting					= true;
 								while (waiting) {
@@ -503,12 +499,12 @@ namespace valbeNex {
 						}
 
 						if (go) {
-							mf.FTPDownload(ldirectory,temp[0],true,barCurrent);
+							mf.FTPDownload(localPath,temp[0],true,barCurrent);
 						}
 						if (mf.interrupt) { AbortProcess(); return; }
 
-						uploadSize	+= Convert.ToUInt64(temp[1]);
-						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)uploadSize * 100 / (float)totalsize) : 100; });
+						copiedSize	+= Convert.ToUInt64(temp[1]);
+						OnUi(delegate { barTotal.Value	= (totalsize>0) ? (int)Math.Round((float)copiedSize * 100 / totalsize) : 100; });
 					}
 				}
 			}

@@ -38,7 +38,7 @@ namespace valbeNex
 		private mainForm mf;
 		private string fileName;
 		private string myAddress;
-		private string myPassword;
+		private string myPasswordHash;
 
 		protected override void Dispose( bool disposing )
 		{
@@ -394,7 +394,7 @@ namespace valbeNex
 			myAddress = address;
 			// The peer's block in the groups file is named by a hash of the password (salted with the
 			// address), never by the password.
-			myPassword = BitConverter.ToString(new Rfc2898DeriveBytes(password ?? "", Encoding.UTF8.GetBytes("groups file/" + address), 10000).GetBytes(20)).Replace("-", "");
+			myPasswordHash = BitConverter.ToString(new Rfc2898DeriveBytes(password ?? "", Encoding.UTF8.GetBytes("groups file/" + address), 10000).GetBytes(20)).Replace("-", "");
 			shOnl = shareOnl;
 			if( initForm)
 			{
@@ -413,8 +413,8 @@ namespace valbeNex
 			{
 				s = (shareOnlStruct) shOnl[key];
 				lstPeerTable.Items.Add(new ListViewItem(new string[] { s.address, s.box_id, "" }));
-				if( !boxindex.ContainsKey((object)s.box_id) ) boxindex.Add((object)s.box_id, (object)i.ToString());
-				else boxindex[(object)s.box_id] = (object) (boxindex[(object)s.box_id].ToString() + "," + i.ToString());
+				if( !boxindex.ContainsKey(s.box_id) ) boxindex.Add(s.box_id, i.ToString());
+				else boxindex[s.box_id] = (boxindex[s.box_id].ToString() + "," + i.ToString());
 				i++;
 			}
 		}
@@ -424,7 +424,7 @@ namespace valbeNex
 			lstGroups.Items.Clear();
 			if( !File.Exists( fileName)) return;
 			string rline;
-			string ph = "[" + myAddress + "/" + myPassword + "]", pid, what = "nothing";
+			string peerSection = "[" + myAddress + "/" + myPasswordHash + "]", what = "nothing";
 			StreamReader s = new StreamReader( fileName);
 			while( null != (rline = s.ReadLine()))
 			{
@@ -434,7 +434,7 @@ namespace valbeNex
 				{
 					if( rline == "[groups]")
 						what = "groups";
-					else if( rline == ph)
+					else if( rline == peerSection)
 						what = "peers";
 					else
 						what = "nothing";
@@ -452,22 +452,22 @@ namespace valbeNex
 							{
 								if( (g[0] != "") && (g[1] != ""))
 								{
-									if(boxindex.ContainsKey((object)g[0]))
+									if(boxindex.ContainsKey(g[0]))
 									{
 										if(lstGroups.Items.Contains(g[1]))
 										{
 											int[] t;
 											string[] ts;
-											if(boxindex[(object)g[0]].ToString().Contains(","))
+											if(boxindex[g[0]].ToString().Contains(","))
 											{
-												ts = boxindex[(object)g[0]].ToString().Split(',');
+												ts = boxindex[g[0]].ToString().Split(',');
 												t = new int[ts.Length];
 												for(int h=0;h<ts.Length;h++) t[h] = Convert.ToInt16(ts[h]);
 											}
 											else
 											{
 												t = new int[1];
-												t[0] = Convert.ToInt16(boxindex[(object)g[0]].ToString());
+												t[0] = Convert.ToInt16(boxindex[g[0]].ToString());
 											}
 											for(int i=0;i<t.Length;i++)
 												lstPeerTable.Items[t[i]].SubItems[2] = new ListViewItem.ListViewSubItem(lstPeerTable.Items[t[i]], g[1]);
@@ -551,7 +551,7 @@ namespace valbeNex
 			if(MessageBox.Show("Do you really want to remove the selected group?", "PRIRARO Manager: Remove Group", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				// remove it from list
-				string group_name = (string) lstGroups.SelectedItems[0].ToString();
+				string group_name = lstGroups.SelectedItems[0].ToString();
 				string toRem = "=" + group_name;
 				lstGroups.Items.Remove(lstGroups.SelectedItems[0]);
 				CopyGroups();
@@ -608,7 +608,7 @@ namespace valbeNex
 		{
 			string fileContent = mf.getFileContent(fileName, false).Trim();
 			string[] fLines = fileContent.Split('\n');
-			string rowsOfThisAddress = "[" + myAddress + "/" + myPassword + "]";
+			string peerSection = "[" + myAddress + "/" + myPasswordHash + "]";
 			bool writeData = true, writeEnd = true, wroteData = false;
 			TextWriter s = new StreamWriter(fileName);
 			for(int i=0;i<fLines.Length;i++)
@@ -617,7 +617,7 @@ namespace valbeNex
 				if(writeData) s.WriteLine(fLines[i]);
 				if(fLines[i].StartsWith("["))
 				{
-					writeData = (fLines[i] == rowsOfThisAddress ? false : true);
+					writeData = (fLines[i] == peerSection ? false : true);
 					if(writeData && !writeEnd) s.WriteLine(fLines[i]);
 					writeEnd = writeData;				
 					if(!writeData && !wroteData)
@@ -634,7 +634,7 @@ namespace valbeNex
 			// new peer making update
 			if(!wroteData)
 			{
-				s.WriteLine(rowsOfThisAddress);
+				s.WriteLine(peerSection);
 				for(int j=0;j<lstPeerTable.Items.Count;j++)
 				{
 					if(lstPeerTable.Items[j].SubItems[2].Text == "") continue;
@@ -654,8 +654,8 @@ namespace valbeNex
 			for(int i=0;i<lstPeerTable.Items.Count;i++)
 			{
 				if(lstPeerTable.Items[i].SubItems[2].Text != "")
-					if(!pg.ContainsKey((object)lstPeerTable.Items[i].SubItems[1].Text))
-						pg.Add((object)lstPeerTable.Items[i].SubItems[1].Text, (object)lstPeerTable.Items[i].SubItems[2].Text);
+					if(!pg.ContainsKey(lstPeerTable.Items[i].SubItems[1].Text))
+						pg.Add(lstPeerTable.Items[i].SubItems[1].Text, lstPeerTable.Items[i].SubItems[2].Text);
 			}
 			mf.InitGroups(groups, pg);
 		}
@@ -685,7 +685,7 @@ namespace valbeNex
 			Hashtable pg = new Hashtable();
 			if( !File.Exists( fileName)) return pg;
 			string rline;
-			string thisAddress = "[" + myAddress + "/" + myPassword + "]";
+			string peerSection = "[" + myAddress + "/" + myPasswordHash + "]";
 			bool read = false;
 			StreamReader s = new StreamReader( fileName);
 			while( null != (rline = s.ReadLine()))
@@ -693,13 +693,13 @@ namespace valbeNex
 				rline = rline.Trim();
 				if( rline == "") continue;
 				if( rline.StartsWith( "["))
-					read = (rline == thisAddress ? true : false);
+					read = (rline == peerSection ? true : false);
 				else if(read)
 				{
 					string[] g = rline.Split('=');
 					if(g.Length != 2) continue;
-					if(pg.ContainsKey((object)g[0])) continue;
-					pg.Add((object)g[0], (object)g[1]);
+					if(pg.ContainsKey(g[0])) continue;
+					pg.Add(g[0], g[1]);
 				}
 			}
 			s.Close();

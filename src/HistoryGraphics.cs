@@ -22,16 +22,16 @@ namespace valbeNex
             InitializeComponent();
             if (File.Exists(file))
             {
-                foreach (string okl in File.ReadAllLines(file))
+                foreach (string oneLine in File.ReadAllLines(file))
                 {
-                    string[] parts = okl.Trim().Split(';');
+                    string[] parts = oneLine.Trim().Split(';');
                     DateTime time;
-                    int on, cr;
+                    int onlineCount, cardCount;
                     if (parts.Length < 5 || !DateTime.TryParse(parts[0], out time)) continue;
-                    if (!int.TryParse(parts[2], out on) || !int.TryParse(parts[4], out cr)) continue;
+                    if (!int.TryParse(parts[2], out onlineCount) || !int.TryParse(parts[4], out cardCount)) continue;
                     times.Add(time);
-                    online.Add(on);
-                    cards.Add(cr);
+                    online.Add(onlineCount);
+                    cards.Add(cardCount);
                 }
             }
         }

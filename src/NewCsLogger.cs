@@ -103,7 +103,7 @@ namespace valbeNex
 		}
 		private void StartProcess()
 		{
-			byte[] log = new byte[1024];
+			byte[] sendBytes = new byte[1024];
 			
 			ipPoint = new IPEndPoint(IPAddress.Parse(ip), tracePort);
 			
@@ -129,13 +129,13 @@ namespace valbeNex
 			{
 				if(!sendAuth)
 				{
-					log = Encoding.ASCII.GetBytes(password + "\n");
+					sendBytes = Encoding.ASCII.GetBytes(password + "\n");
 				}
 				else
 				{
-					log = Encoding.ASCII.GetBytes("auth " + password + "\n");
+					sendBytes = Encoding.ASCII.GetBytes("auth " + password + "\n");
 				}
-				serverNewCS.Send(log, log.Length, SocketFlags.None);
+				serverNewCS.Send(sendBytes, sendBytes.Length, SocketFlags.None);
 			}
 			catch (SocketException se)
 			{
@@ -159,9 +159,9 @@ namespace valbeNex
 			{
 				if(newcsCommands.Count > 0)
 				{
-					log = Encoding.ASCII.GetBytes(newcsCommands.Dequeue().ToString() + '\n');
+					sendBytes = Encoding.ASCII.GetBytes(newcsCommands.Dequeue().ToString() + '\n');
 					// A dropped connection ends the logging as Stop does.
-					try { serverNewCS.Send(log, log.Length, SocketFlags.None); }
+					try { serverNewCS.Send(sendBytes, sendBytes.Length, SocketFlags.None); }
 					catch (SocketException) { logEnable = false; }
 				}
 				Thread.Sleep(500);
@@ -183,7 +183,7 @@ namespace valbeNex
 		{
 			byte[] log = new byte[1024];
 			int len;
-			string str, buffer="", line="", card;
+			string buffer="", line="", card;
 			int idx1, idx2;
 			bool firstCommand=true;;
 
@@ -198,9 +198,7 @@ namespace valbeNex
 				catch (SocketException) { len = 0; }
 				// No bytes: the console has closed the connection, and the logging ends as Stop does.
 				if (len == 0) { logEnable = false; break; }
-				str = Encoding.ASCII.GetString(log,0,len);
-				
-				buffer += str;
+				buffer += Encoding.ASCII.GetString(log,0,len);
 				
 				idx1 = buffer.IndexOf('\n');
 				while(idx1 >= 0)

@@ -44,7 +44,7 @@ namespace valbeNex
                 // Only lines with exactly one colon are kept, so "7:node-a" passes while
                 // "7:node-a:80" and a blank line are skipped; an empty file gives an empty queue.
                 if (lines[i].Split(':').Length != 2)
-                { //invalid name:port for ignore
+                { //invalid boxid:address for ignore
                     continue;
                 }
                 // Trim removes the trailing "\r" left by splitting CRLF text on '\n'.
@@ -143,8 +143,8 @@ namespace valbeNex
             {
                 if (lstOffline.Items[i].SubItems[3].Text == "Yes")
                 {
-                    tempQ.Enqueue((string)(lstOffline.Items[i].SubItems[0].Text.Trim() + ":" +
-                        lstOffline.Items[i].SubItems[1].Text.Trim()));
+                    tempQ.Enqueue(lstOffline.Items[i].SubItems[0].Text.Trim() + ":" +
+                        lstOffline.Items[i].SubItems[1].Text.Trim());
                 }
             }
             // The file is written first; if writing throws, mf.ignoreOffline keeps its previous

@@ -159,8 +159,8 @@ namespace valbeNex {
               try {
                 string Rtf = rtb.Rtf;
                 int start = Rtf.IndexOf("\\par", Rtf.IndexOf("\\par") + 1) + 4;
-                int end = Rtf.IndexOf("\\par", Rtf.Length / 2) - start;
-                rtb.Rtf = Rtf.Remove(start, end);
+                int count = Rtf.IndexOf("\\par", Rtf.Length / 2) - start;
+                rtb.Rtf = Rtf.Remove(start, count);
               } catch (Exception) {
                 rtb.Clear();
               }

@@ -74,8 +74,8 @@ namespace valbeNex
 				data = "window=maxim";
 			}
 			
-			string c_cont = mf.getFileContent(mf.Config["ini"].ToString()).Trim();
-			string[] arr = c_cont.Split("\n".ToCharArray());
+			string iniContent = mf.getFileContent(mf.Config["ini"].ToString()).Trim();
+			string[] arr = iniContent.Split("\n".ToCharArray());
 			string str = "";
 			bool saved = false;
 			for(int i=0; i<arr.Length; i++)

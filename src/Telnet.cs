@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace valbeNex {
   class Telnet {
-    private IPEndPoint ip;
+    private IPEndPoint endPoint;
     private Socket sock;
 
     private string host;
@@ -50,11 +50,11 @@ namespace valbeNex {
       string str = "";
       bool thisLoop = true;
       try {
-        ip = new IPEndPoint(IPAddress.Parse(host), port);
+        endPoint = new IPEndPoint(IPAddress.Parse(host), port);
         sock = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         // A box that never shows the prompt it waits for ends the login with an error.
         sock.ReceiveTimeout = 10000;
-        sock.Connect(ip);
+        sock.Connect(endPoint);
         while (thisLoop) {
           str = GetReceive();
           if (str.IndexOf("login:") >= 0) thisLoop = false;
@@ -97,13 +97,11 @@ namespace valbeNex {
       int bytes = sock.Receive(bytesReceived);
       // No bytes: the box has closed the connection.
       if (bytes == 0) throw new SocketException((int)SocketError.ConnectionReset);
-      string str = Encoding.Default.GetString(bytesReceived, 0, bytes);
-      return str;
+      return Encoding.Default.GetString(bytesReceived, 0, bytes);
     }
 
     public void Execute(string command) {
-      Byte[] SendingBuffer = new Byte[1024];
-      SendingBuffer = Encoding.Default.GetBytes(command + "\n");
+      Byte[] SendingBuffer = Encoding.Default.GetBytes(command + "\n");
       //'Sends data to the host.
       sock.Send(SendingBuffer, SendingBuffer.Length, SocketFlags.None);
     }

@@ -82,10 +82,9 @@ namespace valbeNex {
     public string GetOptionValue(string option, string content) {
       string result = "";
       string[] lines;
-      string line, thisLine;
+      string thisLine;
       lines = content.Trim().Split('\n');
-      foreach (string _line in lines) {
-        line = _line;
+      foreach (string line in lines) {
         thisLine = line.Trim();
         if (thisLine.StartsWith(option+"=") && thisLine.Length > option.Length+1) {
           result = thisLine.Substring(option.Length+1);
@@ -129,8 +128,8 @@ namespace valbeNex {
       return DownloadFile(fileurl, "", ref progressBar1, ref lblInfo);
     }
 
-    public string DownloadFile(string fileurl, string localFile, ref ProgressBar pb, ref Label fileInfo) {
-      string dfstr = "";
+    public string DownloadFile(string fileurl, string localFile, ref ProgressBar pb, ref Label lblFile) {
+      string content = "";
       Stream stream = null;
       FileStream fs = null;
       try {
@@ -149,8 +148,8 @@ namespace valbeNex {
           // A response without a length (ContentLength -1) leaves the bar at 0.
           pb.Maximum = (int)Math.Max(response.ContentLength, 0);
         }
-        if (fileInfo != null) {
-          fileInfo.Text = localFile + " (" + (int)response.ContentLength / 1024 + " KB)";
+        if (lblFile != null) {
+          lblFile.Text = localFile + " (" + (int)response.ContentLength / 1024 + " KB)";
           Application.DoEvents();
         }
         if (downloadsFolder != "" && localFile.Trim() != "") {
@@ -160,7 +159,7 @@ namespace valbeNex {
 
         while ((bytes = stream.Read(buffer, 0, buffer.Length)) != 0) {
           if (localFile == "") {
-            dfstr += new string(chars, 0, utf8.GetChars(buffer, 0, bytes, chars, 0));
+            content += new string(chars, 0, utf8.GetChars(buffer, 0, bytes, chars, 0));
 
           } else if (downloadsFolder != "" && localFile.Trim() != "") {
             fs.Write(buffer, 0, bytes);
@@ -181,7 +180,7 @@ namespace valbeNex {
         if (stream != null) stream.Close();
         if(localFile!="") errorStr = "File download error!";
       }
-      return dfstr;
+      return content;
     }
   }
 }

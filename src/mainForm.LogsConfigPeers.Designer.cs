@@ -61,7 +61,7 @@ namespace valbeNex {
             // 
             this.newCSControlToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.restartToolStripMenuItem1,
-            this.sToolStripMenuItem,
+            this.startToolStripMenuItem1,
             this.stopToolStripMenuItem1});
             this.newCSControlToolStripMenuItem.Name = "newCSControlToolStripMenuItem";
             this.newCSControlToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
@@ -75,13 +75,13 @@ namespace valbeNex {
             this.restartToolStripMenuItem1.Text = "Restart";
             this.restartToolStripMenuItem1.Click += new System.EventHandler(this.restartToolStripMenuItem1_Click);
             // 
-            // sToolStripMenuItem
+            // startToolStripMenuItem1
             // 
-            this.sToolStripMenuItem.Image = global::valbeNex.Properties.Resources.start;
-            this.sToolStripMenuItem.Name = "sToolStripMenuItem";
-            this.sToolStripMenuItem.Size = new System.Drawing.Size(121, 22);
-            this.sToolStripMenuItem.Text = "Start";
-            this.sToolStripMenuItem.Click += new System.EventHandler(this.sToolStripMenuItem_Click);
+            this.startToolStripMenuItem1.Image = global::valbeNex.Properties.Resources.start;
+            this.startToolStripMenuItem1.Name = "startToolStripMenuItem1";
+            this.startToolStripMenuItem1.Size = new System.Drawing.Size(121, 22);
+            this.startToolStripMenuItem1.Text = "Start";
+            this.startToolStripMenuItem1.Click += new System.EventHandler(this.startToolStripMenuItem1_Click);
             // 
             // stopToolStripMenuItem1
             // 

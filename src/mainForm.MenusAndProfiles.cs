@@ -124,7 +124,7 @@ namespace valbeNex
         {
             btnMessages_Click(sender, e);
         }
-        private void sToolStripMenuItem_Click(object sender, EventArgs e)
+        private void startToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             StartWindowsNewCS();
         }
@@ -400,24 +400,24 @@ namespace valbeNex
         private void saveProfile()
         {
             string newData = "";
-            newData += "name:" + txtProfileName.Text.ToString().Trim() + "\r\n";
+            newData += "name:" + txtProfileName.Text.Trim() + "\r\n";
             newData += "type:" + (cmbType.SelectedIndex >= 0 ? cmbType.Items[cmbType.SelectedIndex].ToString() : "") + "\r\n";
             // Index 0 of cmbType is Linux and any other index is Windows. Only the fields for the
             // chosen type are written, and fields for the other type are left out of the block.
             if (cmbType.SelectedIndex == 0)
             {
-                newData += "ip:" + txtIpAddress.Text.ToString().Trim() + "\r\n";
-                newData += "ftpuser:" + txtFtpUser.Text.ToString().Trim() + "\r\n";
-                newData += "ftppass:" + txtFtpPassword.Text.ToString().Trim() + "\r\n";
-                newData += "teluser:" + txtTelnetUser.Text.ToString().Trim() + "\r\n";
-                newData += "telpass:" + txtTelnetPassword.Text.ToString().Trim() + "\r\n";
-                newData += "portftp:" + txtPortFtp.Text.ToString().Trim() + "\r\n";
-                newData += "porttel:" + txtPortTelnet.Text.ToString().Trim() + "\r\n";
-                newData += "pathmbox:" + txtPathToPriraro.Text.ToString().Trim() + "\r\n";
-                newData += "pathconf:" + txtPathToConfig.Text.ToString().Trim() + "\r\n";
-                newData += "newcsip:" + txtNewCsIpAddress.Text.ToString().Trim() + "\r\n";
-                newData += "newcsport:" + txtNewCsPort.Text.ToString().Trim() + "\r\n";
-                newData += "newcspass:" + txtNewCsPassword.Text.ToString().Trim() + "\r\n";
+                newData += "ip:" + txtIpAddress.Text.Trim() + "\r\n";
+                newData += "ftpuser:" + txtFtpUser.Text.Trim() + "\r\n";
+                newData += "ftppass:" + txtFtpPassword.Text.Trim() + "\r\n";
+                newData += "teluser:" + txtTelnetUser.Text.Trim() + "\r\n";
+                newData += "telpass:" + txtTelnetPassword.Text.Trim() + "\r\n";
+                newData += "portftp:" + txtPortFtp.Text.Trim() + "\r\n";
+                newData += "porttel:" + txtPortTelnet.Text.Trim() + "\r\n";
+                newData += "pathmbox:" + txtPathToPriraro.Text.Trim() + "\r\n";
+                newData += "pathconf:" + txtPathToConfig.Text.Trim() + "\r\n";
+                newData += "newcsip:" + txtNewCsIpAddress.Text.Trim() + "\r\n";
+                newData += "newcsport:" + txtNewCsPort.Text.Trim() + "\r\n";
+                newData += "newcspass:" + txtNewCsPassword.Text.Trim() + "\r\n";
                 newData += "distelnet:" + (chkDisableTelnet.Checked ? "Y" : "N") + "\r\n";
             }
             else
@@ -437,7 +437,7 @@ namespace valbeNex
 
             string allContent = "";
             string tempData;
-            string pName = txtProfileName.Text.ToString().Trim();
+            string pName = txtProfileName.Text.Trim();
             bool newFound = false;
 
             for (int i = 0; i < profiles.Count; i++)
@@ -481,23 +481,23 @@ namespace valbeNex
             switch (action)
             {
                 case "save":
-                    if (txtProfileName.Text.ToString().Trim() == "") info += "\r\n  - Enter the profile name";
+                    if (txtProfileName.Text.Trim() == "") info += "\r\n  - Enter the profile name";
                     if (cmbType.SelectedIndex == -1) info += "\r\n  - Select type";
                     break;
                 case "connect":
-                    if (txtProfileName.Text.ToString().Trim() == "") info += "\r\n  - Enter the profile name";
+                    if (txtProfileName.Text.Trim() == "") info += "\r\n  - Enter the profile name";
                     if (cmbType.SelectedIndex == -1) info += "\r\n  - Select type";
                     // "<= 0" also covers no selection (-1), which has already added an error.
                     // Because of that, the Items lookup below runs only when a type is selected.
                     if (cmbType.SelectedIndex <= 0)
                     {
-                        if (txtIpAddress.Text.ToString().Trim() == "") info += "\r\n  - Enter IP Address";
-                        if (txtFtpUser.Text.ToString().Trim() == "") info += "\r\n  - Enter FTP User";
-                        if (txtFtpPassword.Text.ToString().Trim() == "") info += "\r\n  - Enter FTP Password";
-                        if (txtPortFtp.Text.ToString().Trim() == "") info += "\r\n  - Enter Port for FTP";
-                        if (txtPortTelnet.Text.ToString().Trim() == "") info += "\r\n  - Enter Port for Telnet";
-                        if (txtPathToPriraro.Text.ToString().Trim() == "") info += "\r\n  - Enter the Path to priraro file, include the file name";
-                        if (txtPathToConfig.Text.ToString().Trim() == "") info += "\r\n  - Enter the Path to priraro.cfg, include the file name";
+                        if (txtIpAddress.Text.Trim() == "") info += "\r\n  - Enter IP Address";
+                        if (txtFtpUser.Text.Trim() == "") info += "\r\n  - Enter FTP User";
+                        if (txtFtpPassword.Text.Trim() == "") info += "\r\n  - Enter FTP Password";
+                        if (txtPortFtp.Text.Trim() == "") info += "\r\n  - Enter Port for FTP";
+                        if (txtPortTelnet.Text.Trim() == "") info += "\r\n  - Enter Port for Telnet";
+                        if (txtPathToPriraro.Text.Trim() == "") info += "\r\n  - Enter the Path to priraro file, include the file name";
+                        if (txtPathToConfig.Text.Trim() == "") info += "\r\n  - Enter the Path to priraro.cfg, include the file name";
                     }
                     else
                     {
@@ -510,21 +510,21 @@ namespace valbeNex
                         // connect check leaves the previous profile's settings and linuxMode
                         // unchanged.
                         AddConfig("profileType", cmbType.Items[cmbType.SelectedIndex].ToString());
-                        AddConfig("profileName", txtProfileName.Text.ToString());
+                        AddConfig("profileName", txtProfileName.Text);
                         if (cmbType.SelectedIndex == 0) //linux
                         {
-                            AddConfig("ipAddress", txtIpAddress.Text.ToString());
-                            AddConfig("ftpUser", txtFtpUser.Text.ToString());
-                            AddConfig("ftpPassword", txtFtpPassword.Text.ToString());
-                            AddConfig("telnetUser", txtTelnetUser.Text.ToString());
-                            AddConfig("telnetPassword", txtTelnetPassword.Text.ToString());
-                            AddConfig("portFtp", txtPortFtp.Text.ToString());
-                            AddConfig("portTelnet", txtPortTelnet.Text.ToString());
-                            AddConfig("pathPriraro", txtPathToPriraro.Text.ToString());
-                            AddConfig("priraro.cfg", txtPathToConfig.Text.ToString());
-                            AddConfig("newCsIp", txtNewCsIpAddress.Text.ToString());
-                            AddConfig("newCsPort", txtNewCsPort.Text.ToString());
-                            AddConfig("newCsPassword", txtNewCsPassword.Text.ToString());
+                            AddConfig("ipAddress", txtIpAddress.Text);
+                            AddConfig("ftpUser", txtFtpUser.Text);
+                            AddConfig("ftpPassword", txtFtpPassword.Text);
+                            AddConfig("telnetUser", txtTelnetUser.Text);
+                            AddConfig("telnetPassword", txtTelnetPassword.Text);
+                            AddConfig("portFtp", txtPortFtp.Text);
+                            AddConfig("portTelnet", txtPortTelnet.Text);
+                            AddConfig("pathPriraro", txtPathToPriraro.Text);
+                            AddConfig("priraro.cfg", txtPathToConfig.Text);
+                            AddConfig("newCsIp", txtNewCsIpAddress.Text);
+                            AddConfig("newCsPort", txtNewCsPort.Text);
+                            AddConfig("newCsPassword", txtNewCsPassword.Text);
                             linuxMode = true;
                         }
                         else //windows
@@ -562,7 +562,7 @@ namespace valbeNex
                     // This relies on the combo box and profiles sharing indexes. The first profile
                     // marked as default is loaded and activated, and later ones are ignored.
                     cmbProfiles.SelectedIndex = i;
-                    cmbProfiles.Text = GetProfileValue(profiles[i].ToString(), "name").ToString();
+                    cmbProfiles.Text = GetProfileValue(profiles[i].ToString(), "name");
                     // The handler is called directly with null sender and args, so it must not use
                     // them.
                     btnActivateProfile_Click(null, null);
@@ -723,7 +723,7 @@ namespace valbeNex
             bool fCheck = ProfileFormCheck("save");
             if (fCheck)
             {
-                string pName = txtProfileName.Text.ToString().Trim();
+                string pName = txtProfileName.Text.Trim();
                 bool profileExists = false;
                 foreach (string pr in cmbProfiles.Items)
                 {

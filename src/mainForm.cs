@@ -387,7 +387,7 @@ namespace valbeNex
             hideAllPanels();
             foreach (Button but in panelMainMenu.Controls)
             {
-                if (but.Text.ToString() != selected)
+                if (but.Text != selected)
                 {
                     but.BackColor = Color.FromArgb(224, 224, 224);
                 }
@@ -1057,7 +1057,7 @@ namespace valbeNex
         {
             // The page is found from the header label text that changeButtonColor sets, so a
             // renamed button breaks this match.
-            if (lblPageName.Text.ToString().Trim().ToUpper() == "[ STAT.INFO ]")
+            if (lblPageName.Text.Trim().ToUpper() == "[ STAT.INFO ]")
             {
                 loadStatInfo();
             }

@@ -13,7 +13,7 @@ namespace valbeNex.Tests
     {
         private const string Ip = "127.0.0.8";
 
-        /// <summary>pyftpdlib on this loopback address, serving a copy of stubs/box.</summary>
+        /// <summary>pyftpdlib on this class's loopback address, serving a copy of stubs/box.</summary>
         private static StandIn BoxFtp(string root)
         {
             return StandIn.Ftp(root, "root", "root", Ip);

@@ -13,7 +13,7 @@ namespace valbeNex.Tests
     {
         private const string Host = "http://127.0.0.13:8013/";
 
-        /// <summary>The maker's host stand-in on this address, serving a copy of stubs/host_root.</summary>
+        /// <summary>The maker's host stand-in on this class's address, serving a copy of stubs/host_root.</summary>
         private static StandIn StartHost(string root, string manager)
         {
             StandIn.CopyFolder(Path.Combine(WorkFolder.SourceFolder("stubs"), "host_root"), root);

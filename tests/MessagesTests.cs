@@ -13,7 +13,7 @@ namespace valbeNex.Tests
         private const string Address = "127.0.0.10";
         private const int Port = 8810;
 
-        /// <summary>The host stand-in with its messages pages, on this issue's loopback address.</summary>
+        /// <summary>The host stand-in with its messages pages, on this class's loopback address.</summary>
         private static StandIn Host(string root)
         {
             StandIn host = StandIn.Python("host.py", "--bind " + Address + " --port " + Port + " --root \"" + root + "\"", 0);
@@ -60,7 +60,7 @@ namespace valbeNex.Tests
                 File.WriteAllText(work.File("settings/contacts.txt"), "beta.example.net|bob@example.net|\r\n");
                 using (mainForm form = Start(work, "home"))
                 {
-                    // A peer of the last refresh, as issue 4's refresh leaves it.
+                    // A peer of the last refresh, as a refresh leaves it.
                     object peer = Activator.CreateInstance(typeof(mainForm).Assembly.GetType("valbeNex.shareOnlStruct"));
                     peer.GetType().GetField("address").SetValue(peer, "alpha.example.net");
                     Priv.Get<SortedList>(form, "tableShareOnl").Add("alpha.example.net", peer);

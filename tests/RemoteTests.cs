@@ -10,7 +10,7 @@ namespace valbeNex.Tests
     {
         private const string Address = "127.0.0.11";
 
-        /// <summary>A started program with a profile's figures and statistics files of issue 4's formats.</summary>
+        /// <summary>A started program with a profile's figures and statistics files in the formats a refresh writes.</summary>
         private static mainForm Start(WorkFolder work, string ini)
         {
             File.WriteAllText(work.File("settings/settings.ini"), ini);

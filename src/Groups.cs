@@ -414,7 +414,7 @@ namespace valbeNex
 				s = (shareOnlStruct) shOnl[key];
 				lstPeerTable.Items.Add(new ListViewItem(new string[] { s.address, s.box_id, "" }));
 				if( !boxindex.ContainsKey(s.box_id) ) boxindex.Add(s.box_id, i.ToString());
-				else boxindex[s.box_id] = (boxindex[s.box_id].ToString() + "," + i.ToString());
+				else boxindex[s.box_id] = boxindex[s.box_id].ToString() + "," + i.ToString();
 				i++;
 			}
 		}
